@@ -9,6 +9,10 @@ namespace OBDARIX
 {
     public partial class FrmRs485 : Form
     {
+        public static int Rec_set_Reg = 137;
+        public static int RecYearReg = 115;
+        public static string[] refTitle = new string[btnIndexTotal];
+
         /// <summary>
         /// Values other than 1 or 2 leave every caption unchanged.
         /// </summary>

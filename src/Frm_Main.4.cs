@@ -367,6 +367,48 @@ namespace OBDARIX {
             }
         }
 
+        //启动按钮：打开/关闭串口，模块模式下随之开始/停止循环读取
+        private void Btn_SerialPortOpen_Click(System.Object sender, System.EventArgs e)
+        {
+            Btn_SerialPortOperate(Btn_SerialPortOpen, e);
+            if (System_support_softtype_str == "module")
+            {
+                if (SerialPort1.IsOpen)
+                    frm485.Circle_Run(Convert.ToInt32(Txb_SendCycleTime.Text));
+                else
+                    frm485.Stop_Circle_Run();
+            }
+        }
+
+        //设备插拔后延时刷新串口列表
+        private void Tmr_StrartRefreshCom_Tick(System.Object sender, System.EventArgs e)
+        {
+            Tmr_StrartRefreshCom.Enabled = false;
+            SerialPortFresh();
+        }
+
+        private void toolStripLang_cn_Click(System.Object sender, System.EventArgs e)
+        {
+            Language_id = 1;
+            ChangeLanguage(Language_id);
+        }
+
+        private void toolStripLang_en_Click(System.Object sender, System.EventArgs e)
+        {
+            Language_id = 2;
+            ChangeLanguage(Language_id);
+        }
+
+        private void toolStripSystem_exit_Click(System.Object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void Btn_Saveconfig_Click(System.Object sender, System.EventArgs e)
+        {
+            SaveCFG();
+        }
+
         //检查是否全为数字
         public bool Is_Numberic(string e)
         {
@@ -540,6 +582,9 @@ namespace OBDARIX {
                 }
             }
             System_support_softtype_str = System_support_softtype_in.ToString();
+            System_ifsave_record_str = System_ifsave_record_in.ToString();
+            System_ifshow_cute_str = System_ifshow_cute_in.ToString();
+            System_ifshow_debug_str = System_ifshow_debug_in.ToString();
 
             // A value that is not numeric falls back to 1, meaning enabled. Only the exact string
             // "1" checks a box.
@@ -696,13 +741,13 @@ namespace OBDARIX {
                 System_sensor_address = 1;
             // The RTU read request is slave address, start address 0x0000, then a length whose
             // high byte is 0 and whose low byte is the sensor count.
-            this.RTU.SendID = Convert.ToByte(System_sensor_address);
-            this.RTU.StartAddrH = 0;
-            this.RTU.StartAddrL = 0;
-            this.RTU.DataLengH = 0;
+            RTU.SendID = Convert.ToByte(System_sensor_address);
+            RTU.StartAddrH = 0;
+            RTU.StartAddrL = 0;
+            RTU.DataLengH = 0;
             if (System_sensor_num > 255)
                 System_sensor_num = 1;
-            this.RTU.DataLengL = Convert.ToByte(System_sensor_num);
+            RTU.DataLengL = Convert.ToByte(System_sensor_num);
         }
         /// <summary>
         /// Writes the current UI state back to the INI file. The optional delete runs last, after
@@ -784,9 +829,9 @@ namespace OBDARIX {
             WritePrivateProfileString("System", "System_language_id", System_language_id_str, this.IniFile);
             WritePrivateProfileString("System", "System_com_port", System_com_port_str, this.IniFile);
             WritePrivateProfileString("System", "System_com_baudrate", System_com_baudrate_str, this.IniFile);
-            WritePrivateProfileString("System", "System_com_databits_str", System_com_databits_str, this.IniFile);
-            WritePrivateProfileString("System", "System_com_stopbit_str", System_com_stopbit_str, this.IniFile);
-            WritePrivateProfileString("System", "System_com_check_str", System_com_check_str, this.IniFile);
+            WritePrivateProfileString("System", "System_com_databits", System_com_databits_str, this.IniFile);
+            WritePrivateProfileString("System", "System_com_stopbit", System_com_stopbit_str, this.IniFile);
+            WritePrivateProfileString("System", "System_com_check", System_com_check_str, this.IniFile);
             WritePrivateProfileString("System", "System_support_type", System_support_type_str, this.IniFile);
             WritePrivateProfileString("System", "System_support_typefront", System_support_typefront_str, this.IniFile);
             WritePrivateProfileString("System", "System_support_typeback", System_support_typeback_str, this.IniFile);

@@ -1666,4 +1666,18 @@ namespace OBDARIX
 			}
 		}
 	}
+
+	static class Program
+	{
+		/// <summary>
+		/// 应用程序的主入口点。
+		/// </summary>
+		[System.STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new Frm_Main());
+		}
+	}
 }
