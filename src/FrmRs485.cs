@@ -295,8 +295,8 @@ namespace OBDARIX
                 ASC.LrcL = LowByte_To_ASC(w);
                 ASC_FunctionRead_Array[13] = ASC.LrcH;
                 ASC_FunctionRead_Array[14] = ASC.LrcL;
-                ASC_FunctionRead_Array[15] = ASC.LF;
-                ASC_FunctionRead_Array[16] = ASC.CR;
+                ASC_FunctionRead_Array[15] = ASC.CR;
+                ASC_FunctionRead_Array[16] = ASC.LF;
             }
             else //不是ascII方式
             {

@@ -353,9 +353,9 @@ namespace OBDARIX
             }
             else if (System_support_softtype_str == "record")
             {
-                System_ifsave_record = 1;
-                System_ifshow_cute = 1;
-                System_ifshow_debug = 1;
+                this.System_ifsave_record_in.Append("1");
+                this.System_ifshow_cute_in.Append("1");
+                this.System_ifshow_debug_in.Append("1");
                 System_language_id = 1;
                 this.System_com_port_in.Append("COM1");
                 this.System_com_baudrate_in.Append("921600");
@@ -386,9 +386,9 @@ namespace OBDARIX
             }
             else
             {
-                System_ifsave_record = 1;
-                System_ifshow_cute = 1;
-                System_ifshow_debug = 1;
+                this.System_ifsave_record_in.Append("1");
+                this.System_ifshow_cute_in.Append("1");
+                this.System_ifshow_debug_in.Append("1");
                 System_language_id = 1;
                 this.System_com_port_in.Append("COM1");
                 this.System_com_baudrate_in.Append("115200");

@@ -417,6 +417,11 @@ namespace OBDARIX
                          QueueTemp[i] = CR.ComRecvBuf[CR.pRead + i];
                      }
                     DGVD.Data = string.Empty;
+                    if (System_support_softtype_str == "module")
+                    {
+                        ss = BitConverter.ToString(QueueTemp).Replace('-', ' ') + "\r\n";
+                        frm485.Debug_Append_Text();
+                    }
                        
                     frmMain.OvalShape1.BackColor = Color.Green;
                     ErrorCounter = 0;
@@ -456,12 +461,12 @@ namespace OBDARIX
                                     // Bytes 3–4 and 5–6 are read as signed 16-bit values scaled by
                                     // 0.01. For example, 0x04D2 = 1234 gives 12.34. A raw 65535 is
                                     // shown as 0, and values of 32768 or more become negative
-                                    // through (raw − 65535) × 0.01, so 0xFFFE gives −0.01.
+                                    // through (raw − 65536) × 0.01, so 0xFFFE gives −0.02.
                                     temp = QueueTemp[3] * 256 + QueueTemp[4];
                                     if (temp == 65535) temp = 0;
                                     float temp1;
                                     if (temp < 32768) temp1 = (float)(temp * 0.01);
-                                    else temp1 = (float)((temp - 65535) * 0.01);
+                                    else temp1 = (float)((temp - 65536) * 0.01);
 
                                     DGVD.showData = GetFatmat(temp1, 0.01f) ;
                                     int temp2; 
@@ -469,7 +474,7 @@ namespace OBDARIX
                                     if (temp2 == 65535) temp2 = 0;
                                     float temp3;
                                     if (temp2 < 32768) temp3 = (float)(temp2 * 0.01);
-                                    else temp3 = (float)((temp2 - 65535) * 0.01);
+                                    else temp3 = (float)((temp2 - 65536) * 0.01);
                                     DGVD.showData = DGVD.showData + "," + GetFatmat(temp3, 0.01f) ;
                             }
                         frmcan.Show_CAN_Info(0);
@@ -585,7 +590,7 @@ namespace OBDARIX
                                 {
                                     // DataTypeX 1 marks an unsigned channel. Other channels are
                                     // signed 16-bit, with 65535 shown as 0, so 0xFFF6 × 0.1 gives
-                                    // −0.9.
+                                    // −1.0.
                                     if (DataTypeX[i] == 1)
                                     {
                                         temp *= DataX[i];
@@ -594,7 +599,7 @@ namespace OBDARIX
                                     {
                                         if (temp == 65535) temp = 0;//温度修改
                                         if (temp < 32768) temp *= DataX[i];
-                                        else temp = (temp - 65535) * DataX[i];
+                                        else temp = (temp - 65536) * DataX[i];
                                     }
                                 }
                                 else
@@ -606,6 +611,7 @@ namespace OBDARIX
                             // dataTemp holds SupportSensors entries, so dataLen must not exceed
                             // it.
                             dataTemp[i] = temp;
+                            frm485.panel_show.Controls["lblShowValue" + (i + 1).ToString()].Text = GetFatmat(temp, DataX[i]);
 
                         }
                     }                    
@@ -632,11 +638,11 @@ namespace OBDARIX
                                         {
                                             // Boxes whose label contains 校正 (or 低值 for the batch
                                             // panel) show the value as signed, for example 65526
-                                            // shows as "-9". The batch panel shows 65535 as "-0".
+                                            // shows as "-10".
                                             if (tempx > 32768)
                                             {
 
-                                                temp2 = (65535 - tempx);
+                                                temp2 = (65536 - tempx);
                                                 txt_setData.Text = "-" + temp2.ToString();
                                             }
                                             else txt_setData.Text = tempx.ToString();
@@ -656,8 +662,7 @@ namespace OBDARIX
                                         {
                                             if (tempx > 32768)
                                             {
-                                                if(tempx==65535) temp2 = 0;
-                                                else temp2 = (65535 - tempx);
+                                                temp2 = (65536 - tempx);
                                                 txt_setData.Text = "-" + temp2.ToString();
                                             }
                                             else txt_setData.Text = tempx.ToString();
@@ -802,7 +807,7 @@ namespace OBDARIX
                                             {
                                                 if (tempx > 32768)
                                                 {
-                                                    temp2 = (65535 - tempx);
+                                                    temp2 = (65536 - tempx);
                                                     txt_setData.Text = "-" + temp2.ToString();
                                                 }
                                                 else txt_setData.Text = tempx.ToString();
