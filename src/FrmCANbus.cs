@@ -39,7 +39,7 @@ namespace OBDARIX
         StringBuilder debugshow = new StringBuilder("");
         StringBuilder recordshow = new StringBuilder("");
 
-        DataGridViewDisplay_Class DGVD = new DataGridViewDisplay_Class();
+        DataGridViewDisplay_Class DGVD = Frm_Main.DGVD;
 
         /// <summary>
         /// The shared 8-byte frame is address, function, start high, start low, value or length
@@ -810,7 +810,7 @@ namespace OBDARIX
                 {
                     // Node IDs of 250 and above leave Can_ObjectID unchanged, so the frame-ID
                     // column keeps showing the last node addressed below 250.
-                    if (RTU.SendID < 250) Frm_Main.Can_ObjectID = RTU.SendID;
+                    if (RTU_FunctionRead_Array[0] < 250) Frm_Main.Can_ObjectID = RTU_FunctionRead_Array[0];
                     Frm_Main.DGVD.Data = string.Empty;
 
                     if (Frm_Main.Language_id == 1)
@@ -1210,7 +1210,7 @@ namespace OBDARIX
             if (Frm_Main.ActionID == 0)  
             {
                 // The counter is raised before the send and compared after it. With the default
-                // limit of 1000, the timer stops after the 1001st frame.
+                // limit of 1000, the timer stops after the 1000th frame.
                 sendCounter++;
                 lbl_sendCounter.Text = sendCounter.ToString();
                 Can_sendMessage();
@@ -1229,7 +1229,7 @@ namespace OBDARIX
                 }
                 if (chk_maxFrames.Checked)      //如果有限制发送帧数，判断是否小于指定值。
                 {
-                    if (sendCounter > Convert.ToInt32(txtSendCounter.Text))
+                    if (sendCounter >= Convert.ToInt32(txtSendCounter.Text))
                     {
                         tmr_MainSend.Enabled = false;
                         Frm_Main.CurrentTagIndex = 1;
@@ -1735,7 +1735,7 @@ namespace OBDARIX
             if (Frm_Main.Language_id == 2)
             {
                 sfd.Filter = "SCV file (*.csv)|*.csv";		//文件后缀显示
-                sfd.FileName = "Record_" + DateTime.Now.ToLocalTime().ToString("yyyy_year_MM_month_dd_day");       //文件名
+                sfd.FileName = "Record_" + DateTime.Now.ToLocalTime().ToString("yyyy_'year'_MM_'month'_dd_'day'");       //文件名
             }
 
             // The title and file name depend on the language. The Chinese name carries the minute
@@ -1790,7 +1790,7 @@ namespace OBDARIX
                             {
                                 string ss = dataGridView1.Rows[i].Cells[j].Value.ToString().Trim();
                                 ss = ss.Replace("\"", "\"\"");
-                                str += ss;
+                                str += "\"" + ss + "\"";
                             }
                         }
                         sw.WriteLine(str);

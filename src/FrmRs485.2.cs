@@ -316,7 +316,8 @@ namespace OBDARIX
 
         public void Fresh_From_baseInfo()//更新显示信息
         {
-            Task.Factory.StartNew(() =>
+            // On the UI thread: under Mono a control moved from a worker thread keeps its place.
+            this.BeginInvoke(new Action(() =>
             {
                 this.BeginInvoke(new Action(() =>
                 {
@@ -634,7 +635,7 @@ namespace OBDARIX
                 this.BeginInvoke(new Action(() =>
                 {
                 }));
-            });
+            }));
         }
         private void grp_baseinfo_Enter(object sender, EventArgs e)
         {

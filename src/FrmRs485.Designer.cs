@@ -5482,8 +5482,8 @@ namespace OBDARIX
             // 
             // FrmRs485
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(1018, 619);
             this.Controls.Add(this.tabControl_left);
             this.Controls.Add(this.groupBox1);

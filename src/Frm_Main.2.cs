@@ -263,7 +263,7 @@ namespace OBDARIX
                 this.Lbl_combit.Text = "位";
                 this.Lbl_stopbit.Text = "停止位";
                 this.Btn_SerialPortRefresh.Text = "刷新";
-                this.Btn_SerialPortOpen.Text = "启动";
+                this.Btn_SerialPortOpen.Text = this.SerialPort1.IsOpen ? "断开" : "启动";
                 this.Btn_Saveconfig.Text = "保存配置";
                 this.Btn_Datasheet.Text = "查看手册";
             }
@@ -282,7 +282,7 @@ namespace OBDARIX
                 this.Lbl_stopbit.Text = "StopBit";
                 this.labelCheck.Text = "Check";
                 this.Btn_SerialPortRefresh.Text = "Refresh";
-                this.Btn_SerialPortOpen.Text = "Open";
+                this.Btn_SerialPortOpen.Text = this.SerialPort1.IsOpen ? "Close" : "Open";
                 this.Btn_Saveconfig.Text = "Save Config";
                 this.Btn_Datasheet.Text = "Datasheet";
             }

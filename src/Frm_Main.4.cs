@@ -409,6 +409,12 @@ namespace OBDARIX {
             SaveCFG();
         }
 
+        private void toolStripUpdate_Click(System.Object sender, System.EventArgs e)
+        {
+            FrmUpdate frmUpdate = new FrmUpdate();
+            frmUpdate.Show();
+        }
+
         //检查是否全为数字
         public bool Is_Numberic(string e)
         {
@@ -812,7 +818,7 @@ namespace OBDARIX {
             System_com_databits_str = DataBit.Text;
             System_com_stopbit_str = StopBit.Text;
             System_com_check_str = "none";
-            System_sensor_commmode_str = Cob_base_mode.SelectedIndex.ToString();
+            System_sensor_commmode_str = (Cob_base_mode.SelectedIndex + 1).ToString();
             System_sensor_num_str = System_sensor_num.ToString();
             System_sensor_commtype_str = Cob_base_protol.SelectedIndex.ToString();
             System_sensor_uploadtime_str = Txt_base_uploadtime.Text;

@@ -22,6 +22,7 @@ namespace OBDARIX
             this.toolStripLang_en = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripHelp_DataSheet = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripHelp_Update = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox_com = new System.Windows.Forms.Panel();
             this.Lbl_comPort = new System.Windows.Forms.Label();
             this.Cmb_SerialPortIndex = new System.Windows.Forms.ComboBox();
@@ -119,7 +120,8 @@ namespace OBDARIX
             // toolStripHelp
             // 
             this.toolStripHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripHelp_DataSheet});
+            this.toolStripHelp_DataSheet,
+            this.toolStripHelp_Update});
             this.toolStripHelp.Name = "toolStripHelp";
             this.toolStripHelp.Size = new System.Drawing.Size(44, 21);
             this.toolStripHelp.Text = "帮助";
@@ -129,6 +131,13 @@ namespace OBDARIX
             this.toolStripHelp_DataSheet.Name = "toolStripHelp_DataSheet";
             this.toolStripHelp_DataSheet.Size = new System.Drawing.Size(124, 22);
             this.toolStripHelp_DataSheet.Text = "软件手册";
+            // 
+            // toolStripHelp_Update
+            // 
+            this.toolStripHelp_Update.Name = "toolStripHelp_Update";
+            this.toolStripHelp_Update.Size = new System.Drawing.Size(124, 22);
+            this.toolStripHelp_Update.Text = "检查更新";
+            this.toolStripHelp_Update.Click += new System.EventHandler(this.toolStripUpdate_Click);
             // 
             // groupBox_com
             // 
@@ -258,9 +267,9 @@ namespace OBDARIX
             this.comCheck.FormattingEnabled = true;
             this.comCheck.Items.AddRange(new object[] {
             "None"});
-            this.comCheck.Location = new System.Drawing.Point(680, 6);
+            this.comCheck.Location = new System.Drawing.Point(684, 6);
             this.comCheck.Name = "comCheck";
-            this.comCheck.Size = new System.Drawing.Size(55, 20);
+            this.comCheck.Size = new System.Drawing.Size(52, 20);
             this.comCheck.TabIndex = 10;
             this.comCheck.Text = "None";
             // 

@@ -776,6 +776,7 @@ namespace OBDARIX  //modbus RTU
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
         private System.Windows.Forms.ToolStripMenuItem toolStripSystem_exit;
         private System.Windows.Forms.ToolStripMenuItem toolStripHelp;
+        private System.Windows.Forms.ToolStripMenuItem toolStripHelp_Update;
         private System.Windows.Forms.ToolStripMenuItem toolStripHelp_DataSheet;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator11;
         private System.Windows.Forms.ToolStripMenuItem toolStripLang;

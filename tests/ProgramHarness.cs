@@ -36,45 +36,55 @@ namespace OBDARIX.Tests
         /// <param name="device">"module" (stubs/module/slave.py with registers), "can" (stubs/can/adapter.py) or null</param>
         public ProgramHarness(string config, string device = "module", string registers = null)
         {
-            File.WriteAllText(ConfigPath, config);
-            Directory.CreateDirectory(WorkDir);
-            Environment.CurrentDirectory = WorkDir;
-            if (device != null)
+            try
             {
-                devices[0] = Start("socat", "-d pty,raw,echo=0,link=COM3 pty,raw,echo=0,link=dev3");
-                Assert.True(WaitFor(() => File.Exists(Path.Combine(WorkDir, "dev3"))));
-                string regs = registers == null ? Path.Combine(Root, "stubs", "module", "registers.txt") : Path.Combine(WorkDir, "registers.txt");
-                if (registers != null) File.WriteAllText(regs, registers);
-                devices[1] = device == "module"
-                    ? Start("/usr/bin/python3", Quote(Path.Combine(Root, "stubs", "module", "slave.py")) + " dev3 115200 " + Quote(regs))
-                    : Start("/usr/bin/python3", Quote(Path.Combine(Root, "stubs", "can", "adapter.py")) + " dev3");
-                Thread.Sleep(1500);
-            }
-            if (!watching)
-            {
-                watching = true;
-                RaiseDataReceived.Program.StartWatcher(typeof(Frm_Main));
-            }
-            ManualResetEvent shown = new ManualResetEvent(false);
-            ui = new Thread(() =>
-            {
-                Application.ThreadException += (s, e) => failed = failed ?? e.Exception;
-                try
+                File.WriteAllText(ConfigPath, config);
+                Directory.CreateDirectory(WorkDir);
+                Environment.CurrentDirectory = WorkDir;
+                if (device != null)
                 {
-                    Main = new Frm_Main();
-                    Main.Shown += (s, e) => shown.Set();
-                    Application.Run(Main);
+                    devices[0] = Start("socat", "-d pty,raw,echo=0,link=COM3 pty,raw,echo=0,link=dev3");
+                    Assert.True(WaitFor(() => File.Exists(Path.Combine(WorkDir, "dev3"))));
+                    string regs = registers == null ? Path.Combine(Root, "stubs", "module", "registers.txt") : Path.Combine(WorkDir, "registers.txt");
+                    if (registers != null) File.WriteAllText(regs, registers);
+                    devices[1] = device == "module"
+                        ? Start("/usr/bin/python3", Quote(Path.Combine(Root, "stubs", "module", "slave.py")) + " dev3 115200 " + Quote(regs))
+                        : Start("/usr/bin/python3", Quote(Path.Combine(Root, "stubs", "can", "adapter.py")) + " dev3");
+                    Thread.Sleep(1500);
                 }
-                catch (Exception e)
+                if (!watching)
                 {
-                    failed = e;
-                    shown.Set();
+                    watching = true;
+                    RaiseDataReceived.Program.StartWatcher(typeof(Frm_Main));
                 }
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            Assert.True(shown.WaitOne(20000), "the main window did not show");
-            Assert.Null(failed);
+                ManualResetEvent shown = new ManualResetEvent(false);
+                ui = new Thread(() =>
+                {
+                    Application.ThreadException += (s, e) => failed = failed ?? e.Exception;
+                    try
+                    {
+                        // A new process starts with no panel embedded yet.
+                        Frm_Main.CurrentFormKey = "B";
+                        Main = new Frm_Main();
+                        Main.Shown += (s, e) => shown.Set();
+                        Application.Run(Main);
+                    }
+                    catch (Exception e)
+                    {
+                        failed = e;
+                        shown.Set();
+                    }
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                Assert.True(shown.WaitOne(20000), "the main window did not show");
+                Assert.Null(failed);
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         static string Quote(string s) => "\"" + s + "\"";
@@ -134,9 +144,15 @@ namespace OBDARIX.Tests
             return caption + "|" + text;
         }
 
+        /// <summary>Adds a port link named name beside COM3, to the same pseudo-terminal.</summary>
+        public void AddPortLink(string name)
+        {
+            Process.Start(new ProcessStartInfo("bash", "-c 'ln -s \"$(readlink COM3)\" " + name + "'") { UseShellExecute = false, WorkingDirectory = WorkDir }).WaitForExit();
+        }
+
         public void Dispose()
         {
-            if (Main != null && ui.IsAlive)
+            if (Main != null && ui != null && Main.IsHandleCreated && ui.IsAlive)
             {
                 Main.BeginInvoke((MethodInvoker)Main.Close);
                 ui.Join(20000);
@@ -147,6 +163,7 @@ namespace OBDARIX.Tests
             }
             Environment.CurrentDirectory = ExeDir;
             try { Directory.Delete(WorkDir, true); } catch (IOException) { }
+            Assert.True(failed == null, "the program failed: " + failed);
         }
     }
 }

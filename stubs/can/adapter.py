@@ -38,7 +38,7 @@ tty.setraw(fd)
 def send(frame):
     os.write(fd, frame)
     print("->", frame.hex(" "), file=sys.stderr, flush=True)
-    time.sleep(0.03)
+    time.sleep(0.06)  # the receive-event stand-in takes 30 ms of quiet as the end of a frame
 
 
 def answer(f):

@@ -13,7 +13,7 @@ ini=$EXE_DIR/config.ini
 [ -e "$ini" ] && [ ! -e "$ini.module" ] && mv "$ini" "$ini.module"
 cat > "$ini" <<INI
 [System]
-System_ifsave_record=0
+System_ifsave_record=1
 System_ifshow_cute=1
 System_ifshow_debug=1
 System_language_id=1
@@ -29,9 +29,9 @@ System_support_typefront=SM
 System_support_typeback=C
 [hardware]
 hardware_sensor_num=2
-hardware_show_info=1,温度,100,℃,2,湿度,100u,%RH
+hardware_show_info=1,温度,100,℃,2,温度,100u,%RH
 hardware_set_num=13
-hardware_set_info=1,程序版本,1709,2,子型号,4,3,型号前缀,1,4,型号编码,1810,5,测点总数,2,6,设备地址,1,7,CAN速率,8,8,通讯模式,1,9,协议类型,1,10,上传时间间隔,1,11,温度校正值,0,12,湿度校正值,0,13,目标ID,0
+hardware_set_info=1,程序版本,1709,2,子型号,C,3,型号前缀,SM,4,型号编码,SM1810C,5,测点总数,2,6,设备地址,1,7,CAN速率,${CAN_RATE:-8},8,通讯模式,1,9,协议类型,1,10,上传时间间隔,1,11,温度校正值,0,12,温度校正值,0,13,目标ID,0
 hardware_sensor_address=1
 hardware_sensor_baudrate=${CAN_RATE:-8}
 hardware_sensor_commmode=1
