@@ -209,6 +209,8 @@ namespace OBDARIX
                     dstr[0] = 0x01;
                     dstr[1] = 0x10;// 16; （写指令）
                     RTU.FunctionCode = 0x10;
+                    // The combo also sets ASC.FunCodeL, the decode gate, so the echo is not read as data.
+                    com_modbus_funcode.Text = "10";
                     dstr[2] = sendCommand[1];
                     dstr[3] = sendCommand[0];
                     dstr[4] = 0;

@@ -981,7 +981,6 @@ namespace OBDARIX
             // 
             // panel_show
             // 
-            this.panel_show.AutoScroll = true;
             this.panel_show.Controls.Add(this.lblShowTitle1);
             this.panel_show.Controls.Add(this.lblShowValue1);
             this.panel_show.Controls.Add(this.lblShowUnit1);
@@ -5089,16 +5088,16 @@ namespace OBDARIX
             // 
             this.lbl_send_addr.Location = new System.Drawing.Point(8, 23);
             this.lbl_send_addr.Name = "lbl_send_addr";
-            this.lbl_send_addr.Size = new System.Drawing.Size(65, 16);
+            this.lbl_send_addr.Size = new System.Drawing.Size(52, 16);
             this.lbl_send_addr.TabIndex = 0;
             this.lbl_send_addr.Text = "站号";
             // 
             // com_modbus_add
             // 
             this.com_modbus_add.FormattingEnabled = true;
-            this.com_modbus_add.Location = new System.Drawing.Point(78, 19);
+            this.com_modbus_add.Location = new System.Drawing.Point(60, 19);
             this.com_modbus_add.Name = "com_modbus_add";
-            this.com_modbus_add.Size = new System.Drawing.Size(70, 20);
+            this.com_modbus_add.Size = new System.Drawing.Size(68, 20);
             this.com_modbus_add.TabIndex = 1;
             this.com_modbus_add.Text = "01";
             this.com_modbus_add.SelectedIndexChanged += new System.EventHandler(this.com_modbus_add_SelectedIndexChanged);
@@ -5125,7 +5124,7 @@ namespace OBDARIX
             // 
             this.lbl_functioncode.Location = new System.Drawing.Point(8, 51);
             this.lbl_functioncode.Name = "lbl_functioncode";
-            this.lbl_functioncode.Size = new System.Drawing.Size(65, 16);
+            this.lbl_functioncode.Size = new System.Drawing.Size(52, 16);
             this.lbl_functioncode.TabIndex = 4;
             this.lbl_functioncode.Text = "功能码:";
             // 
@@ -5136,9 +5135,9 @@ namespace OBDARIX
             "03",
             "06",
             "10"});
-            this.com_modbus_funcode.Location = new System.Drawing.Point(78, 47);
+            this.com_modbus_funcode.Location = new System.Drawing.Point(60, 47);
             this.com_modbus_funcode.Name = "com_modbus_funcode";
-            this.com_modbus_funcode.Size = new System.Drawing.Size(70, 20);
+            this.com_modbus_funcode.Size = new System.Drawing.Size(68, 20);
             this.com_modbus_funcode.TabIndex = 5;
             this.com_modbus_funcode.Text = "03";
             this.com_modbus_funcode.SelectedIndexChanged += new System.EventHandler(this.com_modbus_funcode_SelectedIndexChanged);
@@ -5165,22 +5164,22 @@ namespace OBDARIX
             // 
             this.lab_cycleTimeInterval.Location = new System.Drawing.Point(8, 79);
             this.lab_cycleTimeInterval.Name = "lab_cycleTimeInterval";
-            this.lab_cycleTimeInterval.Size = new System.Drawing.Size(65, 16);
+            this.lab_cycleTimeInterval.Size = new System.Drawing.Size(52, 16);
             this.lab_cycleTimeInterval.TabIndex = 8;
             this.lab_cycleTimeInterval.Text = "间隔(ms):";
             // 
             // txb_SendCycleTime
             // 
-            this.txb_SendCycleTime.Location = new System.Drawing.Point(78, 75);
+            this.txb_SendCycleTime.Location = new System.Drawing.Point(60, 75);
             this.txb_SendCycleTime.Name = "txb_SendCycleTime";
-            this.txb_SendCycleTime.Size = new System.Drawing.Size(70, 21);
+            this.txb_SendCycleTime.Size = new System.Drawing.Size(68, 21);
             this.txb_SendCycleTime.TabIndex = 9;
             this.txb_SendCycleTime.Text = "1000";
             this.txb_SendCycleTime.TextChanged += new System.EventHandler(this.txb_SendCycleTime_TextChanged);
             // 
             // Chk_ifAscii
             // 
-            this.Chk_ifAscii.Location = new System.Drawing.Point(160, 77);
+            this.Chk_ifAscii.Location = new System.Drawing.Point(135, 77);
             this.Chk_ifAscii.Name = "Chk_ifAscii";
             this.Chk_ifAscii.Size = new System.Drawing.Size(60, 16);
             this.Chk_ifAscii.TabIndex = 10;
@@ -5190,9 +5189,9 @@ namespace OBDARIX
             // 
             // Btn_SendOnce
             // 
-            this.Btn_SendOnce.Location = new System.Drawing.Point(269, 73);
+            this.Btn_SendOnce.Location = new System.Drawing.Point(196, 73);
             this.Btn_SendOnce.Name = "Btn_SendOnce";
-            this.Btn_SendOnce.Size = new System.Drawing.Size(141, 25);
+            this.Btn_SendOnce.Size = new System.Drawing.Size(80, 25);
             this.Btn_SendOnce.TabIndex = 11;
             this.Btn_SendOnce.Text = "单次发送";
             this.Btn_SendOnce.UseVisualStyleBackColor = true;
@@ -5247,9 +5246,9 @@ namespace OBDARIX
             // 
             // checkBox_mode
             // 
-            this.checkBox_mode.Location = new System.Drawing.Point(8, 18);
+            this.checkBox_mode.Location = new System.Drawing.Point(6, 18);
             this.checkBox_mode.Name = "checkBox_mode";
-            this.checkBox_mode.Size = new System.Drawing.Size(72, 16);
+            this.checkBox_mode.Size = new System.Drawing.Size(70, 16);
             this.checkBox_mode.TabIndex = 0;
             this.checkBox_mode.Text = "记录模式";
             this.checkBox_mode.UseVisualStyleBackColor = true;
@@ -5257,9 +5256,9 @@ namespace OBDARIX
             // 
             // chk_ifShowTime
             // 
-            this.chk_ifShowTime.Location = new System.Drawing.Point(86, 18);
+            this.chk_ifShowTime.Location = new System.Drawing.Point(78, 18);
             this.chk_ifShowTime.Name = "chk_ifShowTime";
-            this.chk_ifShowTime.Size = new System.Drawing.Size(60, 16);
+            this.chk_ifShowTime.Size = new System.Drawing.Size(48, 16);
             this.chk_ifShowTime.TabIndex = 1;
             this.chk_ifShowTime.Text = "日期";
             this.chk_ifShowTime.UseVisualStyleBackColor = true;
@@ -5268,7 +5267,7 @@ namespace OBDARIX
             // 
             this.checkHEX.CheckState = System.Windows.Forms.CheckState.Checked;
             this.checkHEX.Checked = true;
-            this.checkHEX.Location = new System.Drawing.Point(150, 18);
+            this.checkHEX.Location = new System.Drawing.Point(128, 18);
             this.checkHEX.Name = "checkHEX";
             this.checkHEX.Size = new System.Drawing.Size(48, 16);
             this.checkHEX.TabIndex = 2;
@@ -5277,18 +5276,18 @@ namespace OBDARIX
             // 
             // checkBox_autoClear
             // 
-            this.checkBox_autoClear.Location = new System.Drawing.Point(204, 18);
+            this.checkBox_autoClear.Location = new System.Drawing.Point(178, 18);
             this.checkBox_autoClear.Name = "checkBox_autoClear";
-            this.checkBox_autoClear.Size = new System.Drawing.Size(72, 16);
+            this.checkBox_autoClear.Size = new System.Drawing.Size(70, 16);
             this.checkBox_autoClear.TabIndex = 3;
             this.checkBox_autoClear.Text = "自动清屏";
             this.checkBox_autoClear.UseVisualStyleBackColor = true;
             // 
             // BtnClear
             // 
-            this.BtnClear.Location = new System.Drawing.Point(282, 14);
+            this.BtnClear.Location = new System.Drawing.Point(250, 14);
             this.BtnClear.Name = "BtnClear";
-            this.BtnClear.Size = new System.Drawing.Size(55, 23);
+            this.BtnClear.Size = new System.Drawing.Size(38, 23);
             this.BtnClear.TabIndex = 4;
             this.BtnClear.Text = "清空";
             this.BtnClear.UseVisualStyleBackColor = true;
@@ -5296,7 +5295,7 @@ namespace OBDARIX
             // 
             // checkBox_MQTT_info
             // 
-            this.checkBox_MQTT_info.Location = new System.Drawing.Point(343, 18);
+            this.checkBox_MQTT_info.Location = new System.Drawing.Point(294, 18);
             this.checkBox_MQTT_info.Name = "checkBox_MQTT_info";
             this.checkBox_MQTT_info.Size = new System.Drawing.Size(72, 16);
             this.checkBox_MQTT_info.TabIndex = 5;

@@ -661,14 +661,14 @@ namespace OBDARIX
                             groupBox_DotLED.Top = (Frm_Main.CurrentTagIndex - 21) * 25;
                         }
                         // The first box is split into fields. Example: 0x1234 (4660) gives temp1 =
-                        // 1, temp3 = 18, which is not below 16, so comb_Address is left as it was,
-                        // and temp31 = 1. int.Parse throws if either box is not an integer.
+                        // 1, temp3 = 2 and temp31 = 3. int.Parse throws if either box is not an
+                        // integer.
                         int temp1, temp3;
                         int temp2 = int.Parse(txb2.Text);
                         int temp4 = int.Parse(txb3.Text);
                         temp1 = temp2 / 4096;
-                        temp3 = temp2 / 256;
-                        int temp31 = (temp2 / 256) / 16;
+                        temp3 = temp2 / 256 % 16;
+                        int temp31 = temp2 / 16 % 16;
                         comb_ID.SelectedIndex = temp1;
                         if (temp3 < 16) comb_Address.SelectedIndex = temp3;
                         comb_StartID.SelectedIndex = temp31;

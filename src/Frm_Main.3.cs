@@ -639,7 +639,7 @@ namespace OBDARIX
                                             // Boxes whose label contains 校正 (or 低值 for the batch
                                             // panel) show the value as signed, for example 65526
                                             // shows as "-10".
-                                            if (tempx > 32768)
+                                            if (tempx >= 32768)
                                             {
 
                                                 temp2 = (65536 - tempx);
@@ -660,7 +660,7 @@ namespace OBDARIX
                                         bool isExits = temp1.Contains("校正") || temp1.Contains("低值");
                                         if(isExits)
                                         {
-                                            if (tempx > 32768)
+                                            if (tempx >= 32768)
                                             {
                                                 temp2 = (65536 - tempx);
                                                 txt_setData.Text = "-" + temp2.ToString();
@@ -800,12 +800,12 @@ namespace OBDARIX
                                             TextBox txt_setData = frm485.pl_SendBatch.Controls["txt_setData" + (CurrentTagIndex + i).ToString()] as TextBox;
                                             Label labelX = frm485.pl_SendBatch.Controls["lllab" + (CurrentTagIndex + i).ToString()] as Label;
                                             ushort tempx = Convert.ToUInt16((QueueTemp[3 +i*2] << 8) + QueueTemp[4 + i * 2]);
-                                            string temp1 = "";
+                                            string temp1 = labelX.Text;
                                             int temp2;
                                             bool isExits = temp1.Contains("校正");
                                             if (isExits)
                                             {
-                                                if (tempx > 32768)
+                                                if (tempx >= 32768)
                                                 {
                                                     temp2 = (65536 - tempx);
                                                     txt_setData.Text = "-" + temp2.ToString();

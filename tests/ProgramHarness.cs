@@ -63,8 +63,12 @@ namespace OBDARIX.Tests
                     Application.ThreadException += (s, e) => failed = failed ?? e.Exception;
                     try
                     {
-                        // A new process starts with no panel embedded yet.
+                        // Statics as a new process starts with them; earlier runs in this test process change them.
                         Frm_Main.CurrentFormKey = "B";
+                        Frm_Main.ActionID = 0;
+                        Frm_Main.Channel_button_id = 0;
+                        Frm_Main.OnlyOnceCircle = 0;
+                        ASC.FunCodeL = 0x33;
                         Main = new Frm_Main();
                         Main.Shown += (s, e) => shown.Set();
                         Application.Run(Main);
