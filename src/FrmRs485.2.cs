@@ -127,8 +127,8 @@ namespace OBDARIX
                 }
 
                 // Register address and byte cap per network row: 45 → 142, 46 → 158, 47 → 174 and
-                // 48 → 190, each 32 bytes (16 registers), and 49 → 198 with 16 bytes. Any other
-                // row uses 96 + index with 2 bytes.
+                // 48 → 190, each 32 bytes (16 registers), and 49 → 206 and 50 → 214 with 16 bytes
+                // each. Any other row uses 96 + index with 2 bytes.
                 if (Frm_Main.CurrentTagIndex == 45)
                 {
                     dLen = 142; //MQTT Info存放首地址
@@ -151,7 +151,12 @@ namespace OBDARIX
                 }
                 else if (Frm_Main.CurrentTagIndex == 49)
                 {
-                    dLen = 198; //MQTT Info存放首地址
+                    dLen = 206; //MQTT Info存放首地址
+                    dataLength3 = 16;
+                }
+                else if (Frm_Main.CurrentTagIndex == 50)
+                {
+                    dLen = 214; //MQTT Info存放首地址
                     dataLength3 = 16;
                 }
                 else

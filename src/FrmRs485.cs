@@ -719,9 +719,9 @@ namespace OBDARIX
         }
         public static bool IsNumeric(string value)
         {
-            // Optional sign, digits and at most one dot. Each part is optional, so "-" or "."
-            // alone also match.
-            return System.Text.RegularExpressions.Regex.IsMatch(value, @"^[+-]?\d*[.]?\d*$");
+            // Optional sign, digits and at most one dot, with at least one digit, so "", "-" or
+            // "." alone do not match.
+            return System.Text.RegularExpressions.Regex.IsMatch(value, @"^[+-]?(\d+[.]?\d*|[.]\d+)$");
         }
 
     }

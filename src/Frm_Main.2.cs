@@ -255,6 +255,7 @@ namespace OBDARIX
                 this.toolStripSystem_exit.Text = "退出系统";
                 this.toolStripHelp.Text = "帮助";
                 this.toolStripHelp_DataSheet.Text = "软件手册";
+                this.toolStripHelp_Update.Text = "检查更新";
                 this.Lbl_currentType.Text = "当前产品型号：";
                 this.toolStripLang.Text = "语言";
                 this.Lab_cycleTimeInterval.Text = "时间间隔";
@@ -262,6 +263,7 @@ namespace OBDARIX
                 this.Lbl_comPort.Text = "串口号";
                 this.Lbl_combit.Text = "位";
                 this.Lbl_stopbit.Text = "停止位";
+                this.labelCheck.Text = "校验";
                 this.Btn_SerialPortRefresh.Text = "刷新";
                 this.Btn_SerialPortOpen.Text = this.SerialPort1.IsOpen ? "断开" : "启动";
                 this.Btn_Saveconfig.Text = "保存配置";
@@ -273,6 +275,7 @@ namespace OBDARIX
                 this.toolStripSystem_exit.Text = "Exit the system";
                 this.toolStripHelp.Text = "Help";
                 this.toolStripHelp_DataSheet.Text = "Software Manual";
+                this.toolStripHelp_Update.Text = "Check for updates";
                 this.Lbl_currentType.Text = "Current model:";
                 this.toolStripLang.Text = "Language";
                 this.Lab_cycleTimeInterval.Text = "Interval";

@@ -815,10 +815,10 @@ namespace OBDARIX
                                             }
                                             else txt_setData.Text = tempx.ToString();
                                         }
-                                        // Tags 45–49 hold text two characters per register. Bytes
+                                        // Tags 45–50 hold text two characters per register. Bytes
                                         // outside 31–126 become 0 so they cannot corrupt the
                                         // displayed string.
-                                        if (CurrentTagIndex > 44 && CurrentTagIndex < 50)
+                                        if (CurrentTagIndex > 44 && CurrentTagIndex < 51)
                                         {
                                             if (QueueTemp[3 + i * 2] > 30 && QueueTemp[3 + i * 2] < 127) asciiBytes[i * 2] = QueueTemp[3 + i * 2];
                                             else asciiBytes[i * 2] = 0;
@@ -829,7 +829,7 @@ namespace OBDARIX
                                     }
 
                                 }
-                                if (CurrentTagIndex > 44 && CurrentTagIndex < 50)
+                                if (CurrentTagIndex > 44 && CurrentTagIndex < 51)
                                 {
 
                                     if (System_support_softtype_str == "module")

@@ -342,7 +342,14 @@ namespace OBDARIX {
                             try
                             {
                                 SerialPort1.Close();
-                                Btn_SerialPortOpen.Text = "启动";
+                                if (Language_id == 1)
+                                {
+                                    Btn_SerialPortOpen.Text = "启动";
+                                }
+                                if (Language_id == 2)
+                                {
+                                    Btn_SerialPortOpen.Text = "Open";
+                                }
                                 Cmb_SerialPortIndex.Enabled = true;
                                 Btn_SerialPortRefresh.Enabled = true;
                                 OvalShape1.BackColor = Color.Gray;
@@ -677,6 +684,8 @@ namespace OBDARIX {
             }
             System_com_databits_str = System_com_databits_in.ToString();
             System_com_stopbit_str = System_com_stopbit_in.ToString();
+            DataBit.Text = System_com_databits_str;
+            StopBit.Text = System_com_stopbit_str;
             System_com_check_str = System_com_check_in.ToString();
 
             System_support_brand_str = System_support_brand_in.ToString();

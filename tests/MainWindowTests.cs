@@ -89,6 +89,8 @@ namespace OBDARIX.Tests
                 p.Ui(() =>
                 {
                     p.Control<ComboBox>("BaudRate").Text = "9600";
+                    p.Control<ComboBox>("DataBit").Text = "7";
+                    p.Control<ComboBox>("StopBit").Text = "2";
                     p.Control<CheckBox>("Check_ifsave_rec").Checked = false;
                     ProgramHarness.Field<ToolStripMenuItem>(p.Main, "toolStripLang_en").PerformClick();
                     p.Control<Button>("Btn_Saveconfig").PerformClick();
@@ -97,7 +99,8 @@ namespace OBDARIX.Tests
                 Assert.Contains("System_com_baudrate=9600", saved);
                 Assert.Contains("System_ifsave_record=0", saved);
                 Assert.Contains("System_language_id=2", saved);
-                Assert.Contains("System_com_databits=8", saved);
+                Assert.Contains("System_com_databits=7", saved);
+                Assert.Contains("System_com_stopbit=2", saved);
 
                 p.Ui(() => p.Control<CheckBox>("CheckBox_show").Checked = false);
                 p.Ui(ProgramHarness.Field<ToolStripMenuItem>(p.Main, "toolStripSystem_exit").PerformClick);
@@ -108,11 +111,18 @@ namespace OBDARIX.Tests
             using (ProgramHarness p = new ProgramHarness(saved))
             {
                 Assert.Equal("9600", p.Ui(() => p.Control<ComboBox>("BaudRate").Text));
+                Assert.Equal("7", p.Ui(() => p.Control<ComboBox>("DataBit").Text));
+                Assert.Equal(7, p.Ui(() => p.Main.SerialPort1.DataBits));
+                Assert.Equal(System.IO.Ports.StopBits.Two, p.Ui(() => p.Main.SerialPort1.StopBits));
                 Assert.False(p.Ui(() => p.Control<CheckBox>("Check_ifsave_rec").Checked));
                 Assert.False(p.Ui(() => p.Control<CheckBox>("CheckBox_show").Checked));
                 Assert.True(p.Ui(() => p.Control<CheckBox>("Check_ifshow_debug").Checked));
                 Assert.Equal(2, Frm_Main.Language_id);
                 Assert.StartsWith("COM3 ", p.Ui(() => p.Control<ComboBox>("Cmb_SerialPortIndex").Text));
+                p.Ui(() => p.Control<Button>("Btn_Saveconfig").PerformClick());
+                saved = File.ReadAllText(ProgramHarness.ConfigPath);
+                Assert.Contains("System_com_databits=7", saved);
+                Assert.Contains("System_com_stopbit=2", saved);
             }
         }
 
@@ -123,13 +133,19 @@ namespace OBDARIX.Tests
             {
                 TabPage display = ProgramHarness.Field<TabPage>(p.Rs485, "tabPage1");
                 CheckBox debug = p.Control<CheckBox>("Check_ifshow_debug");
+                ToolStripMenuItem update = ProgramHarness.Field<ToolStripMenuItem>(p.Main, "toolStripHelp_Update");
                 p.Ui(ProgramHarness.Field<ToolStripMenuItem>(p.Main, "toolStripLang_en").PerformClick);
                 Assert.Equal("Debug", p.Ui(() => debug.Text));
                 Assert.Equal("Close", p.Ui(() => p.Control<Button>("Btn_SerialPortOpen").Text));
                 Assert.Equal("Clear", p.Ui(() => p.Rs485.BtnClear.Text));
                 Assert.NotEqual("显示与分析", p.Ui(() => display.Text));
+                Assert.NotEqual("检查更新", p.Ui(() => update.Text));
+                p.Ui(p.Control<Button>("Btn_SerialPortOpen").PerformClick);
+                Assert.Equal("Open", p.Ui(() => p.Control<Button>("Btn_SerialPortOpen").Text));
                 p.Ui(ProgramHarness.Field<ToolStripMenuItem>(p.Main, "toolStripLang_cn").PerformClick);
                 Assert.Equal("调试", p.Ui(() => debug.Text));
+                Assert.Equal("校验", p.Ui(() => p.Control<Label>("labelCheck").Text));
+                Assert.Equal("检查更新", p.Ui(() => update.Text));
                 Assert.Equal("显示与分析", p.Ui(() => display.Text));
             }
         }

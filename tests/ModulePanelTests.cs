@@ -164,6 +164,18 @@ namespace OBDARIX.Tests
                 Exchange(p, "btn_Send46", "01 03 20 61 62 63 00");
                 Exchange(p, "btn_Send47", "01 03 20 30 31");
                 Assert.Equal("abc|0123456789abcdefghijklmnopqrstuv", Texts(p, "txt_setData46", "txt_setData47"));
+                // Rows 49 and 50 write where they are read (206, 214), not into rows 48 and 45.
+                Type(p, "txt_setData49", "cid01");
+                Assert.StartsWith("01 10 00 CE 00 03", Exchange(p, "btn_sysSet49", "01 10 00 CE"));
+                Type(p, "txt_setData50", "pw");
+                Assert.StartsWith("01 10 00 D6 00 01", Exchange(p, "btn_sysSet50", "01 10 00 D6"));
+                Type(p, "txt_setData49", "");
+                Type(p, "txt_setData50", "");
+                Exchange(p, "btn_Send45", "01 03 20 63 6E");
+                Exchange(p, "btn_Send48", "01 03 20 00 00");
+                Exchange(p, "btn_Send49", "01 03 10 63 69");
+                Exchange(p, "btn_Send50", "01 03 10 70 77");
+                Assert.Equal("cn-shanghai.aliyuncs.com||cid01|pw", Texts(p, "txt_setData45", "txt_setData48", "txt_setData49", "txt_setData50"));
                 Click(p, "Btn_iot_flat2");
                 Assert.Equal("80|http://www.iot-platform.example|设备编号", Texts(p, "txt_setData44", "txt_setData45", "lllab46"));
                 Assert.Equal("10", Shown(p, "txt_setData47", "txt_setData48"));
@@ -260,9 +272,12 @@ namespace OBDARIX.Tests
             {
                 string sent = Texts(p, "txtSetShowCommand");
                 Tab(p, "tabPage2");
-                Type(p, "txt_setData11", "a5");
-                p.ClickLater(Get<Button>(p, "btn_sysSet11"));
-                Assert.Equal("|参数必须为数字", p.TakeMessageBox());
+                foreach (string value in new[] { "a5", "", "-", "." })
+                {
+                    Type(p, "txt_setData11", value);
+                    p.ClickLater(Get<Button>(p, "btn_sysSet11"));
+                    Assert.Equal("|参数必须为数字", p.TakeMessageBox());
+                }
                 Tab(p, "tabPageNet");
                 Type(p, "txt_setData47", "");
                 p.ClickLater(Get<Button>(p, "btn_sysSet47"));
