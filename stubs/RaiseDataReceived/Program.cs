@@ -2,6 +2,9 @@
 // Runs OBDARIX.exe's own Main and, while Frm_Main.frmMain.SerialPort1 is open, raises its
 // DataReceived on the UI thread once a reply has arrived: bytes waiting and no new byte for
 // 30 ms. It raises once per arrival; more bytes arriving start the next one.
+// It also stands in for the runtime's default for an exception in an event handler, which Mono's
+// message loop lacks: Windows shows its exception dialog and the program goes on unless Quit
+// (Mono's Abort) is chosen.
 // Usage (from OBDARIX.exe's folder): mono RaiseDataReceived.exe [OBDARIX.exe [args]]
 using System;
 using System.Diagnostics;
@@ -29,6 +32,16 @@ namespace RaiseDataReceived
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, args.Length > 0 ? args[0] : "OBDARIX.exe");
             Assembly program = Assembly.LoadFrom(exe);
             StartWatcher(program.GetType("OBDARIX.Frm_Main"));
+            Application.ThreadException += (sender, e) =>
+            {
+                using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
+                {
+                    if (dialog.ShowDialog() == DialogResult.Abort)
+                    {
+                        Application.Exit();
+                    }
+                }
+            };
 
             MethodInfo entry = program.EntryPoint;
             object[] entryArgs = entry.GetParameters().Length == 0 ? null : new object[] { args.Skip(1).ToArray() };

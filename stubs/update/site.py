@@ -1,14 +1,17 @@
 #!/usr/bin/python3
 # Stand-in for the update site http://www.talvenor.example/upload/update/ that FrmUpdate checks:
 # a plain HTTP server on 127.0.0.1, reached by the program as its http_proxy. It serves the files
-# of FOLDER (UpdateList.xml, the updater RV1000升级程序.exe) for the site's paths.
+# of FOLDER (UpdateList.xml, the updater RV1000升级程序.exe) for the site's paths. Where FOLDER has
+# no updater, the build of the updater stand-in in Updater/ is served under its name.
 # Usage: site.py FOLDER [PORT]; PORT 0 (default) takes a free one. Prints the port on stdout.
 import http.server
+import os
 import posixpath
 import sys
 import urllib.parse
 
 SITE = "/upload/update/"
+UPDATER = os.path.join(os.path.dirname(os.path.abspath(__file__)), "Updater", "bin", "Debug", "net48", "Updater.exe")
 
 
 class Site(http.server.SimpleHTTPRequestHandler):
@@ -18,7 +21,10 @@ class Site(http.server.SimpleHTTPRequestHandler):
         path = posixpath.normpath(urllib.parse.urlsplit(path).path)
         if not path.startswith(SITE):
             return ""
-        return super().translate_path("/" + path[len(SITE):])
+        local = super().translate_path("/" + path[len(SITE):])
+        if os.path.basename(local) == "RV1000升级程序.exe" and not os.path.exists(local):
+            return UPDATER
+        return local
 
 
 folder = sys.argv[1]
