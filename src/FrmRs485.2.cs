@@ -52,18 +52,11 @@ namespace OBDARIX
             Frm_Main.CurrentTagIndex = i;
             if (Frm_Main.CurrentTagIndex <= 44)
             {
-                RTU.DataLengL = 1;
                 // The register address is 96 plus the row index. For example row 5 → 101 = 0x0065,
                 // giving StartAddrH 0x00 and StartAddrL 0x65. BitConverter is little-endian here,
                 // so m1[1] is the high byte.
                 var m11 = Convert.ToUInt16(96+Frm_Main.CurrentTagIndex);
                 var m1 = BitConverter.GetBytes(m11);
-                // The slave address is the hex text of com_modbus_add, for example "0A" → 10. Text
-                // that is not hex throws.
-                RTU.SendID = Convert.ToByte(com_modbus_add.Text, 16);
-                RTU.FunctionCode = 0x06;
-                RTU.StartAddrH = m1[1];
-                RTU.StartAddrL = m1[0];
                 // Row 44 reads its box from group_net; all other rows read from pl_SendBatch.
                 if (Frm_Main.CurrentTagIndex == 44)
                 {
@@ -101,6 +94,14 @@ namespace OBDARIX
                     }
                 }
 
+                // The command fields are set only once the value has passed the check, so that a
+                // refused value leaves the cyclic send's command as it was.
+                // The slave address is the hex text of com_modbus_add, for example "0A" → 10. Text
+                // that is not hex throws.
+                RTU.SendID = Convert.ToByte(com_modbus_add.Text, 16);
+                RTU.FunctionCode = 0x06;
+                RTU.StartAddrH = m1[1];
+                RTU.StartAddrL = m1[0];
                 // In a 0x06 frame the DataLeng fields carry the register value, high byte first.
                 sendCommand = BitConverter.GetBytes(dLen);
                 RTU.DataLengH = sendCommand[1];

@@ -5046,7 +5046,7 @@ namespace OBDARIX
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(95, 16);
             this.label7.TabIndex = 39;
-            this.label7.Text = "最多2字符";
+            this.label7.Text = "最多16字符";
             // 
             // btn_readAllSet4
             // 

@@ -268,9 +268,11 @@ namespace OBDARIX.Tests
         [Fact]
         public void RowWritesRefuseTextThatIsNoNumberAndEmptyNetworkText()
         {
-            using (ProgramHarness p = Start(Network, null))
+            // The cyclic send runs, as after the program's start, and sends its read of the measurements.
+            const string poll = "01 03 00 00 00 02 C4 0B ";
+            using (ProgramHarness p = Start(Network, null, stopPolling: false))
             {
-                string sent = Texts(p, "txtSetShowCommand");
+                Assert.True(p.WaitForUi(() => Get<TextBox>(p, "txtSetShowCommand").Text == poll));
                 Tab(p, "tabPage2");
                 foreach (string value in new[] { "a5", "", "-", "." })
                 {
@@ -282,7 +284,10 @@ namespace OBDARIX.Tests
                 Type(p, "txt_setData47", "");
                 p.ClickLater(Get<Button>(p, "btn_sysSet47"));
                 Assert.Equal("|输入的参数不能为空！", p.TakeMessageBox());
-                Assert.Equal(sent, Texts(p, "txtSetShowCommand"));
+                Assert.Equal(poll, Texts(p, "txtSetShowCommand"));
+                // A cycle later it still sends its read, not a write of row 11.
+                Thread.Sleep(1500);
+                Assert.Equal(poll, Texts(p, "txtSetShowCommand"));
             }
         }
     }
