@@ -142,7 +142,16 @@ namespace OBDARIX
             #region 升级应用程序
             string s = updater.UpdaterUrl;
             Hashtable files_ht = new Hashtable();
-            availableUpdate = updater.CheckForUpdate(s, LocalXmlFile, out files_ht);
+            try
+            {
+                availableUpdate = updater.CheckForUpdate(s, LocalXmlFile, out files_ht);
+            }
+            catch (System.Net.WebException)
+            {
+                System.Windows.Forms.MessageBox.Show("连接升级服务器出错!", "错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                this.Close();
+                return;
+            }
             if (availableUpdate > 0)
             {
                 string LocalBkDir = System.Environment.CurrentDirectory + "\\";
@@ -150,10 +159,15 @@ namespace OBDARIX
 
                 updater.UpdaterUrl = updateUrl + "/RV1000升级程序.exe";
 
-                string UPPath = System.Windows.Forms.Application.StartupPath + "\\RV1000升级程序.exe";
+                string UPPath = LocalBkDir + "RV1000升级程序.exe";
                 if (!System.IO.File.Exists(UPPath) == true)
                 {
-                    Download(updater.UpdaterUrl, LocalBkDir);
+                    if (!Download(updater.UpdaterUrl, LocalBkDir))
+                    {
+                        System.Windows.Forms.MessageBox.Show("下载升级程序出错!", "错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        this.Close();
+                        return;
+                    }
                 }
                 DialogResult dret = System.Windows.Forms.MessageBox.Show("软件升级需关闭本软件,升级完成后重新打开!", "通知", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 if (dret == DialogResult.OK)
@@ -201,6 +215,10 @@ namespace OBDARIX
             catch (Exception)
             {
                 return false;
+            }
+            finally
+            {
+                wc.Dispose();
             }
             return true;
         }

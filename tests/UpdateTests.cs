@@ -37,16 +37,18 @@ namespace OBDARIX.Tests
             public Site()
             {
                 Directory.CreateDirectory(Folder);
-                File.WriteAllText(Path.Combine(Folder, "RV1000升级程序.exe"), "updater");
                 string script = Path.Combine(ProgramHarness.Root, "stubs", "update", "site.py");
-                server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "\"" + script + "\" \"" + Folder + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+                // No stand-in updater: the site serves the folder's own, or answers 404.
+                server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "\"" + script + "\" \"" + Folder + "\"") { UseShellExecute = false, RedirectStandardOutput = true, EnvironmentVariables = { { "SITE_UPDATER", "" } } });
                 // Mono's web client takes its proxy from http_proxy when it first needs one.
                 Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.StandardOutput.ReadLine());
             }
 
-            /// <summary>The site's UpdateList.xml with rv1000.exe at version ver.</summary>
-            public void List(string ver)
+            /// <summary>The site's UpdateList.xml with rv1000.exe at version ver, and its updater unless told not.</summary>
+            public void List(string ver, bool updater = true)
             {
+                if (updater) File.WriteAllText(Path.Combine(Folder, "RV1000升级程序.exe"), "updater");
+                else File.Delete(Path.Combine(Folder, "RV1000升级程序.exe"));
                 File.WriteAllText(Path.Combine(Folder, "UpdateList.xml"),
                     "<?xml version=\"1.0\" encoding=\"gb2312\"?><AutoUpdater><Files><File Ver=\"" + ver + "\" Name=\"rv1000.exe\" /></Files></AutoUpdater>");
             }
@@ -90,6 +92,30 @@ namespace OBDARIX.Tests
                 ClickUpdate(p);
                 Assert.Equal("通知|软件升级需关闭本软件,升级完成后重新打开!", p.TakeMessageBox());
                 Assert.Equal("updater", File.ReadAllText(Path.Combine(p.WorkDir, "RV1000升级程序.exe")));
+                Assert.True(ProgramHarness.WaitFor(() => !UpdateFormOpen(p)));
+            }
+        }
+
+        [Fact]
+        public void UpdaterMissingOnTheSiteSaysSoInsteadOfStartingIt()
+        {
+            using (ProgramHarness p = new ProgramHarness(ProgramHarness.ShippedConfig))
+            {
+                site.List("99.0.0", false);
+                ClickUpdate(p);
+                Assert.Equal("错误|下载升级程序出错!", p.TakeMessageBox());
+                Assert.True(ProgramHarness.WaitFor(() => !UpdateFormOpen(p)));
+            }
+        }
+
+        [Fact]
+        public void SiteWithoutTheListSaysSoAndCloses()
+        {
+            using (ProgramHarness p = new ProgramHarness(ProgramHarness.ShippedConfig))
+            {
+                File.Delete(Path.Combine(site.Folder, "UpdateList.xml"));
+                ClickUpdate(p);
+                Assert.Equal("错误|连接升级服务器出错!", p.TakeMessageBox());
                 Assert.True(ProgramHarness.WaitFor(() => !UpdateFormOpen(p)));
             }
         }

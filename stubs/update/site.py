@@ -2,7 +2,8 @@
 # Stand-in for the update site http://www.talvenor.example/upload/update/ that FrmUpdate checks:
 # a plain HTTP server on 127.0.0.1, reached by the program as its http_proxy. It serves the files
 # of FOLDER (UpdateList.xml, the updater RV1000升级程序.exe) for the site's paths. Where FOLDER has
-# no updater, the build of the updater stand-in in Updater/ is served under its name.
+# no updater, the file SITE_UPDATER names (default: the build of the updater stand-in in Updater/)
+# is served under its name; with SITE_UPDATER empty, none is (404).
 # Usage: site.py FOLDER [PORT]; PORT 0 (default) takes a free one. Prints the port on stdout.
 import http.server
 import os
@@ -11,7 +12,7 @@ import sys
 import urllib.parse
 
 SITE = "/upload/update/"
-UPDATER = os.path.join(os.path.dirname(os.path.abspath(__file__)), "Updater", "bin", "Debug", "net48", "Updater.exe")
+UPDATER = os.environ.get("SITE_UPDATER", os.path.join(os.path.dirname(os.path.abspath(__file__)), "Updater", "bin", "Debug", "net48", "Updater.exe"))
 
 
 class Site(http.server.SimpleHTTPRequestHandler):
@@ -22,7 +23,7 @@ class Site(http.server.SimpleHTTPRequestHandler):
         if not path.startswith(SITE):
             return ""
         local = super().translate_path("/" + path[len(SITE):])
-        if os.path.basename(local) == "RV1000升级程序.exe" and not os.path.exists(local):
+        if UPDATER and os.path.basename(local) == "RV1000升级程序.exe" and not os.path.exists(local):
             return UPDATER
         return local
 
