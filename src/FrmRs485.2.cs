@@ -37,11 +37,11 @@ namespace OBDARIX
             var dLen = (UInt16)0;
             var dstrLen = (byte)0;
             Button cb;
-            var i = (byte)0;
+            var i = (byte)Frm_Main.CurrentTagIndex;
             try
             {
                 // A sender that is not a Button, such as the send timer, or a Tag that is not a
-                // byte leaves i at 0. CurrentTagIndex is then set to 0.
+                // byte leaves i at the current row, so the timer's setting sequence goes on.
                 cb = ((Button)sender);
                 i = Convert.ToByte(cb.Tag);
             }
@@ -273,7 +273,7 @@ namespace OBDARIX
                     Frm_Main.DGVD.FrameID = dstr[0];
                     Frm_Main.DGVD.DataLength = dstrLen;
                     Frm_Main.DGVD.Data = String.Empty;
-                    if (Frm_Main.DGVD.DataType == "指令帧")
+                    if (Frm_Main.DGVD.DataType == "指令帧" || Frm_Main.DGVD.DataType == "Command Frame")
                     {
                         for (byte ua = 0; ua < dstrLen; ua++)
                         {
@@ -508,7 +508,7 @@ namespace OBDARIX
                     if (strShowOneSensorInfo.Length/4 < Frm_Main.System_sensor_num)
                         Frm_Main.System_sensor_num = strShowOneSensorInfo.Length/4;
                     var Systhisource = int.Parse(ma); //系统数量
-                    Frm_Main.System_sensor_num = Systhisource;
+                    Frm_Main.System_sensor_num = Math.Min(Systhisource, Frm_Main.System_sensor_num);
                     for (var i = 0; i < Frm_Main.SupportSensors; i++)
                     {
                         var ucShowTitle = (Label)(panel_show.Controls["lblShowTitle" + (i + 1).ToString()]);
@@ -540,7 +540,7 @@ namespace OBDARIX
                             {
                                 break;
                             }
-                            if (i * 4 + 1 > strShowSensorInfo.Length)
+                            if (i * 4 + 4 > strShowSensorInfo.Length)
                             {
                                 break;
                             }
@@ -949,15 +949,16 @@ namespace OBDARIX
             var txt1 = (TextBox)(pl_SendBatch.Controls["txt_setData" + Frm_Main.button_id.ToString()]);
             var temp1 = (Label)(pl_SendBatch.Controls["lllab" + (Frm_Main.button_id).ToString()]);
             txt1.Text = ss5.ToString();
-            if (temp1.Text.Contains("1类型编号")) Frm_Main.PoionTitle[0] = ss5;
-            if (temp1.Text.Contains("2类型编号")) Frm_Main.PoionTitle[1] = ss5;
-            if (temp1.Text.Contains("3类型编号")) Frm_Main.PoionTitle[2] = ss5;
-            if (temp1.Text.Contains("4类型编号")) Frm_Main.PoionTitle[3] = ss5;
-            if (temp1.Text.Contains("5类型编号")) Frm_Main.PoionTitle[4] = ss5;
-            if (temp1.Text.Contains("6类型编号")) Frm_Main.PoionTitle[5] = ss5;
-            if (temp1.Text.Contains("7类型编号")) Frm_Main.PoionTitle[6] = ss5;
-            if (temp1.Text.Contains("8类型编号")) Frm_Main.PoionTitle[7] = ss5;
-            if (temp1.Text.Contains("9类型编号")) Frm_Main.PoionTitle[8] = ss5;
+            // Labels read "row#n类型编号"; the '#' keeps "11类型编号" from also matching sensor 1.
+            if (temp1.Text.Contains("#1类型编号")) Frm_Main.PoionTitle[0] = ss5;
+            if (temp1.Text.Contains("#2类型编号")) Frm_Main.PoionTitle[1] = ss5;
+            if (temp1.Text.Contains("#3类型编号")) Frm_Main.PoionTitle[2] = ss5;
+            if (temp1.Text.Contains("#4类型编号")) Frm_Main.PoionTitle[3] = ss5;
+            if (temp1.Text.Contains("#5类型编号")) Frm_Main.PoionTitle[4] = ss5;
+            if (temp1.Text.Contains("#6类型编号")) Frm_Main.PoionTitle[5] = ss5;
+            if (temp1.Text.Contains("#7类型编号")) Frm_Main.PoionTitle[6] = ss5;
+            if (temp1.Text.Contains("#8类型编号")) Frm_Main.PoionTitle[7] = ss5;
+            if (temp1.Text.Contains("#9类型编号")) Frm_Main.PoionTitle[8] = ss5;
             if (temp1.Text.Contains("10类型编号")) Frm_Main.PoionTitle[9] = ss5;
             if (temp1.Text.Contains("11类型编号")) Frm_Main.PoionTitle[10] = ss5;
             if (temp1.Text.Contains("12类型编号")) Frm_Main.PoionTitle[11] = ss5;

@@ -56,6 +56,8 @@ namespace OBDARIX
                     label7.Visible = true;
                     lllab49.Visible = true;
                     lllab50.Visible = true;
+                    txt_setData49.Visible = true;
+                    txt_setData50.Visible = true;
                     lllab49.Text = "WIFI热点";
                     lllab50.Text = "WIFI密码";
                     txt_setData49.Text = "SSID";
@@ -64,6 +66,8 @@ namespace OBDARIX
                     label7.Text = "WIFI密码";
 
                     // 按钮处理
+                    btn_Send48.Visible = true;
+                    btn_sysSet48.Visible = true;
                     btn_Send49.Visible = true;
                     btn_Send50.Visible = true;
                     btn_sysSet49.Visible = true;
@@ -212,8 +216,8 @@ namespace OBDARIX
             double TopValue, Hexam, MiddValue, Lexam;
             float width = 100;
             
-            // The target line runs from MiddValue (38.5) at the low reading up to TopValue (138.5)
-            // at the high reading, a span of width 100.
+            // The target line runs from 100 (width) at the low reading up to TopValue (138.5) at
+            // the high reading: MiddValue (38.5) is its span, as h in btn_cal_Click.
             TopValue = 138.5;
             MiddValue = TopValue - width;
 

@@ -9,7 +9,7 @@ namespace OBDARIX.Tests
     /// <summary>The module panel's jobs (issue 5) against stubs/module/slave.py, then the rules they rest on.</summary>
     public class ModulePanelTests
     {
-        const string Calc = "11,通道1斜率,0,12,通道1偏移量,0,13,通道2斜率,0,14,通道2偏移量,0,15,1采集参数,0,16,1显示参数,0,17,1类型编号,0";
+        const string Calc = "11,通道1斜率,0,12,通道1偏移量,0,13,通道2斜率,0,14,通道2偏移量,0,15,1采集参数,0,16,1显示参数,0,17,11类型编号,0";
         static string Network => ProgramHarness.ShippedConfig.Replace("System_support_typeback=B", "System_support_typeback=N");
 
         /// <summary>Starts the program; stopPolling ends the cyclic send it starts with the port.</summary>
@@ -231,6 +231,36 @@ namespace OBDARIX.Tests
                 p.Ui(() => Get<ComboBox>(p, "com_selectType").SelectedIndex = 7);
                 Click(p, "btn_Sel_TypeiD");
                 Assert.Equal("7", Texts(p, "txt_setData17"));
+                // Sensor 11's type id goes to its own slot, not also to sensor 1's.
+                Assert.Equal("0|7", p.Ui(() => Frm_Main.PoionTitle[0] + "|" + Frm_Main.PoionTitle[10]));
+            }
+        }
+
+        [Fact]
+        public void AShortLastChannelInTheShowInfoStillLaysOutTheSettingRows()
+        {
+            string config = ProgramHarness.ShippedConfig.Replace("hardware_sensor_num=2", "hardware_sensor_num=3")
+                .Replace("100u,%RH", "100u,%RH,3,湿度");
+            using (ProgramHarness p = Start(config, null))
+            {
+                Assert.True(p.WaitForUi(() => Texts(p, "lllab12") == "12#温度校正值"), "no setting rows");
+                Assert.Equal("2#温度", Texts(p, "lblShowTitle2"));
+            }
+        }
+
+        [Fact]
+        public void WifiPresetAfterAnotherShowsItsRowsAndAnEnglishWriteShowsItsFrame()
+        {
+            string config = ProgramHarness.ShippedConfig.Replace("System_support_typeback=B", "System_support_typeback=6")
+                .Replace("System_language_id=1", "System_language_id=2");
+            using (ProgramHarness p = Start(config, null))
+            {
+                Tab(p, "tabPageNet");
+                Click(p, "Btn_iot_flat2");
+                Click(p, "Btn_iot_flat1");
+                Assert.Equal("WIFI热点|SSID|111111", Texts(p, "lllab49", "txt_setData49") + "|"
+                    + Shown(p, "txt_setData49", "txt_setData50", "btn_Send48", "btn_sysSet48", "btn_sysSet49", "btn_sysSet50"));
+                Assert.StartsWith("01 10 00 CE 00 02 04 53 53 49 44", Exchange(p, "btn_sysSet49", "01 10 00 CE 00 02"));
             }
         }
 
