@@ -545,9 +545,6 @@ namespace OBDARIX
             command_if_Modbus = 1;
             int NewValue, NewSensorAddress;
             Byte[] bytes;
-            // SensorAddress is captured before RTU.SendID is overwritten below, so the hand-built
-            // frame is addressed to the node from the previous command.
-            Byte SensorAddress = RTU.SendID;
             string CANfilterID = txt_CANfilter_id.Text;         //设置过滤值
             string[] CAN_ID_Array = CANfilterID.Split(' ');          //去掉CAN ID中的空格
             int SeatNumber = CAN_ID_Array.Length;       //取到已接收到的数据个数，用于判断是11位帧，还是29位帧。
@@ -560,6 +557,9 @@ namespace OBDARIX
             {
                 RTU.SendID = 0x01;                              //回复的ID
             }
+            // Taken once RTU.SendID names the node in the filter box, so the hand-built frame
+            // goes to the same node as the frame Can_sendMessage sends.
+            Byte SensorAddress = RTU.SendID;
             RTU.FunctionCode = 0x06;
             RTU.StartAddrH = 0x00;
             RTU.StartAddrL = 0x6A;
@@ -575,7 +575,7 @@ namespace OBDARIX
             testByte[4] = RTU.DataLengH;        //改变波特率
             testByte[5] = RTU.DataLengL;            //改变波特率
 
-            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 5);
+            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 6);
             testByte[6] = RTU_NewArray[1];
             testByte[7] = RTU_NewArray[0];
 
@@ -594,7 +594,7 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 7);       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 8);       //向串口发送数据
             }
             Can_sendMessage();
         }
@@ -655,7 +655,7 @@ namespace OBDARIX
             testByte[4] = 0x00;
             testByte[5] = RTU.SendID;                     //设置CAN 4 ID,01
 
-            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 5);
+            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 6);
             testByte[6] = RTU_NewArray[1];
             testByte[7] = RTU_NewArray[0];
 
@@ -674,7 +674,7 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 7);       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 8);       //向串口发送数据
             }
             Can_sendMessage();
         }
@@ -683,13 +683,13 @@ namespace OBDARIX
         {
         }
         /// <summary>
-        /// Refills the rate lists and the frame-type combos for the current language on a worker
-        /// task, then clamps the stored indexes so that SelectedIndex stays inside the lists.
+        /// Refills the rate lists and the frame-type combos for the current language on the UI
+        /// thread, then clamps the stored indexes so that SelectedIndex stays inside the lists.
         /// </summary>
         public void Fresh_From_baseInfo()
         {
             //异步方法进行限制性的业务逻辑处理 
-            Task.Factory.StartNew(() =>
+            this.BeginInvoke((Action)(() =>
             {
                 this.BeginInvoke((Action)(() =>
                 {
@@ -771,7 +771,7 @@ namespace OBDARIX
                 this.BeginInvoke((Action)(() =>
                 {
                 }));
-            });
+            }));
         }
         /// <summary>
         /// Reads 10 registers from 0x61 of the current frame ID. ActionID 10 means neither the
@@ -1037,8 +1037,9 @@ namespace OBDARIX
         }
 
         /// <summary>
-        /// Builds an 18-byte multi-register write (function 0x10) starting at register 0x66. It has
-        /// a 6-byte header, 10 data bytes and a 2-byte CRC over the first 16 bytes.
+        /// Builds a 19-byte multi-register write (function 0x10) starting at register 0x66. It has
+        /// a 7-byte header ending in the byte count, 10 data bytes and a 2-byte CRC over the first
+        /// 17 bytes.
         /// </summary>
         private void btn_config_Click(object sender, EventArgs e)
         {
@@ -1057,10 +1058,10 @@ namespace OBDARIX
             // ByteNumbers / 2 is 0 only for 0 or 1. With 10 the else branch runs, giving (10 + 1)
             // / 2 = 5 registers.
             if (ByteNumbers / 2 == 0)
-                RTU_New[4] = Convert.ToByte(ByteNumbers / 2);               //写寄存器数量高8位
+                RTU_New[5] = Convert.ToByte(ByteNumbers / 2);               //写寄存器数量低8位
             else
-                RTU_New[4] = Convert.ToByte((ByteNumbers + 1) / 2);         //写寄存器数量高8位
-            RTU_New[5] = Convert.ToByte(ByteNumbers);                  //写字节数量低8位
+                RTU_New[5] = Convert.ToByte((ByteNumbers + 1) / 2);         //写寄存器数量低8位
+            RTU_New[6] = Convert.ToByte(ByteNumbers);                  //写字节数量
 
 
             if ((Frm_Main.System_support_typeback_str == "B") || (Frm_Main.System_support_typeback_str == "N")
@@ -1068,17 +1069,17 @@ namespace OBDARIX
                 || (Frm_Main.System_support_typeback_str == "A"))
             {
             }
-            // Only type "C" puts a rate into the data. Its index must be 1 to 15, so the first
-            // list entry (index 0) is rejected and nothing is sent. An empty selection (-1) makes
-            // Convert.ToByte throw before the check.
+            // Only type "C" puts a rate into the data: its rate number, the list index plus 1,
+            // which must be 1 to 15. An empty selection (-1) gives 0, which is refused and nothing
+            // is sent.
             if (Frm_Main.System_support_typeback_str == "C")           //增加CAN 速度
             {
-                Byte num = Convert.ToByte(cob_base_rate.SelectedIndex);
+                Byte num = Convert.ToByte(cob_base_rate.SelectedIndex + 1);
                 if (num < 0x10 && num > 0)
                 {
                     RTU_NewArray = System.BitConverter.GetBytes((Int16)num);
-                    RTU_New[8] = 0;
-                    RTU_New[9] = RTU_NewArray[0];
+                    RTU_New[9] = 0;
+                    RTU_New[10] = RTU_NewArray[0];
                 }
                 else
                 {
@@ -1094,11 +1095,11 @@ namespace OBDARIX
                 }
             }
 
-            RTU_NewArray = Frm_Main.GetModbusCrc16(RTU_New, (6 + ByteNumbers));
-            RTU_New[6 + ByteNumbers] = RTU_NewArray[1];
-            RTU_New[7 + ByteNumbers] = RTU_NewArray[0];
+            RTU_NewArray = Frm_Main.GetModbusCrc16(RTU_New, (7 + ByteNumbers));
+            RTU_New[7 + ByteNumbers] = RTU_NewArray[1];
+            RTU_New[8 + ByteNumbers] = RTU_NewArray[0];
 
-            Byte a = (Byte)(ByteNumbers + 8);                 //合包后数位      
+            Byte a = (Byte)(ByteNumbers + 9);                 //合包后数位      
 
             if (!Frm_Main.frmMain.SerialPort1.IsOpen)       //判断串口是否已经打开
             {
@@ -1114,7 +1115,7 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(RTU_New, 0, (8 + ByteNumbers));       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(RTU_New, 0, (9 + ByteNumbers));       //向串口发送数据
             }
             // Clears the grid once more than 17 rows have been counted, before this frame's own
             // counters are raised.
@@ -1163,7 +1164,7 @@ namespace OBDARIX
             }
             if (Frm_Main.Language_id == 2)
             {
-                if (DGVD.DataType == "Inquiry Frame")
+                if (DGVD.DataType == "Command Frame")
                 {
                     for (Byte i = 0; i < a; i++)        //ChannelByteLength
                     {
@@ -1279,8 +1280,7 @@ namespace OBDARIX
         {
         }
         /// <summary>
-        /// Writes a new rate number to register 0x67 of the node named in the filter box. The node
-        /// address is taken from RTU.SendID as it stood before this handler replaced it.
+        /// Writes a new rate number to register 0x67 of the node named in the filter box.
         /// </summary>
         private void btn_ChangeRate_Click(object sender, EventArgs e)
         {
@@ -1290,7 +1290,6 @@ namespace OBDARIX
             command_if_Modbus = 1;
             int NewSensorAddress;
             int CanRate_U16_Unit;
-            Byte SensorAddress = RTU.SendID;
             string CANfilterID = txt_CANfilter_id.Text;         //设置过滤值
             string[] CAN_ID_Array = CANfilterID.Split(' ');          //去掉CAN ID中的空格
             int SeatNumber = CAN_ID_Array.Length;       //取到已接收到的数据个数，用于判断是11位帧，还是29位帧。
@@ -1307,6 +1306,7 @@ namespace OBDARIX
             {
                 RTU.SendID = 0x01;                              //回复的ID
             }
+            Byte SensorAddress = RTU.SendID;
             RTU.FunctionCode = 0x06;
             RTU.StartAddrH = 0x00;
             RTU.StartAddrL = 0x67;
@@ -1324,7 +1324,7 @@ namespace OBDARIX
 
             // testByte is built by hand alongside the RTU fields. The RTU fields are then framed
             // again and sent by Can_sendMessage, so the log row shows the RTU-built frame.
-            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 5);
+            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 6);
             testByte[6] = RTU_NewArray[1];
             testByte[7] = RTU_NewArray[0];
 
@@ -1342,7 +1342,7 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 7);       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 8);       //向串口发送数据
             }
             Can_sendMessage();
         }
@@ -1357,7 +1357,6 @@ namespace OBDARIX
 
             command_if_Modbus = 1;
             int NewSensorAddress;
-            Byte SensorAddress = RTU.SendID;
             string CANfilterID = txt_CANfilter_id.Text;         //设置过滤值
             string[] CAN_ID_Array = CANfilterID.Split(' ');          //去掉CAN ID中的空格
             int SeatNumber = CAN_ID_Array.Length;       //取到已接收到的数据个数，用于判断是11位帧，还是29位帧。
@@ -1370,6 +1369,7 @@ namespace OBDARIX
             {
                 RTU.SendID = 0x01;                              //回复的ID
             }
+            Byte SensorAddress = RTU.SendID;
             RTU.FunctionCode = 0x06;
             RTU.StartAddrH = 0x00;
             RTU.StartAddrL = 0x68;
@@ -1383,7 +1383,7 @@ namespace OBDARIX
             testByte[4] = RTU.DataLengH;        //改变波特率
             testByte[5] = RTU.DataLengL;            //改变波特率
 
-            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 5);
+            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 6);
             testByte[6] = RTU_NewArray[1];
             testByte[7] = RTU_NewArray[0];
 
@@ -1401,7 +1401,7 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 7);       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 8);       //向串口发送数据
             }
             Can_sendMessage();
         }
@@ -1415,7 +1415,8 @@ namespace OBDARIX
         /// <summary>
         /// The register offset comes from the sender's Tag. Tags 45 to 50 map to fixed addresses,
         /// and any other tag maps to 0x60 plus the tag, so tag 2 gives 0x62. A sender that is not a
-        /// Button, or a Tag that is not a number, leaves the tag at 0.
+        /// Button, or a Tag that is not a number, leaves the tag at 0. One register is read there
+        /// with function 0x03.
         /// </summary>
         private void btn_Send1_Click(object sender, EventArgs e) {
             Frm_Main.ActionID = 0;
@@ -1450,6 +1451,11 @@ namespace OBDARIX
             else if (Frm_Main.CurrentTagIndex == 49) w = 0xC6;
             else if (Frm_Main.CurrentTagIndex == 50) w = 0xCE;
             else w = Convert.ToUInt16(0x60 + Frm_Main.CurrentTagIndex);
+            RTU.FunctionCode = 0x03;
+            RTU.StartAddrH = (Byte)(w >> 8);
+            RTU.StartAddrL = (Byte)w;
+            RTU.DataLengH = 0x00;
+            RTU.DataLengL = 0x01;
 
             string CANfilterID = txt_CANfilter_id.Text;         //设置过滤值
             string[] CAN_ID_Array = CANfilterID.Split(' ');          //去掉CAN ID中的空格
@@ -1525,7 +1531,6 @@ namespace OBDARIX
             command_if_Modbus = 1;
             int NewValue, NewSensorAddress;
             Byte[] bytes;
-            Byte SensorAddress = RTU.SendID;
             string CANfilterID = txt_CANfilter_id.Text;         //设置过滤值
             string[] CAN_ID_Array = CANfilterID.Split(' ');          //去掉CAN ID中的空格
             int SeatNumber = CAN_ID_Array.Length;       //取到已接收到的数据个数，用于判断是11位帧，还是29位帧。
@@ -1538,6 +1543,7 @@ namespace OBDARIX
             {
                 RTU.SendID = 0x01;                              //回复的ID
             }
+            Byte SensorAddress = RTU.SendID;
             RTU.FunctionCode = 0x06;
             RTU.StartAddrH = 0x00;
             RTU.StartAddrL = 0x6D;
@@ -1553,7 +1559,7 @@ namespace OBDARIX
             testByte[4] = RTU.DataLengH;        //改变波特率
             testByte[5] = RTU.DataLengL;            //改变波特率
 
-            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 5);
+            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 6);
             testByte[6] = RTU_NewArray[1];
             testByte[7] = RTU_NewArray[0];
 
@@ -1572,13 +1578,13 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 7);       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 8);       //向串口发送数据
             }
             Can_sendMessage();
         }
         /// <summary>
-        /// Read of the interval register 0x6A. The hand-built frame uses function 0x03, while the
-        /// RTU fields sent through Can_sendMessage keep function 0x06.
+        /// Read of the interval register 0x6A: one register, function 0x03, in the hand-built frame
+        /// and in the RTU fields sent through Can_sendMessage.
         /// </summary>
         private void btn_ReadUpTimer_Click_1(object sender, EventArgs e)
         {
@@ -1588,7 +1594,6 @@ namespace OBDARIX
             command_if_Modbus = 1;
             int NewValue, NewSensorAddress;
             Byte[] bytes;
-            Byte SensorAddress = RTU.SendID;
             string CANfilterID = txt_CANfilter_id.Text;         //设置过滤值
             string[] CAN_ID_Array = CANfilterID.Split(' ');          //去掉CAN ID中的空格
             int SeatNumber = CAN_ID_Array.Length;       //取到已接收到的数据个数，用于判断是11位帧，还是29位帧。
@@ -1601,10 +1606,11 @@ namespace OBDARIX
             {
                 RTU.SendID = 0x01;                              //回复的ID
             }
-            RTU.FunctionCode = 0x06;
+            Byte SensorAddress = RTU.SendID;
+            RTU.FunctionCode = 0x03;
             RTU.StartAddrH = 0x00;
             RTU.StartAddrL = 0x6A;
-            NewValue = int.Parse(txtSetTime.Text, System.Globalization.NumberStyles.Integer);
+            NewValue = 1;                           // one register
             bytes = System.BitConverter.GetBytes(NewValue);
             RTU.DataLengH = bytes[1];                      // 高8位
             RTU.DataLengL = bytes[0];                      //低8位
@@ -1616,7 +1622,7 @@ namespace OBDARIX
             testByte[4] = RTU.DataLengH;        //改变波特率
             testByte[5] = RTU.DataLengL;            //改变波特率
 
-            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 5);
+            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 6);
             testByte[6] = RTU_NewArray[1];
             testByte[7] = RTU_NewArray[0];
 
@@ -1635,13 +1641,12 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 7);       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 8);       //向串口发送数据
             }
             Can_sendMessage();
         }
         /// <summary>
-        /// Read of register 0x6D built the same way as btn_ReadUpTimer_Click_1. The value field
-        /// also comes from txtSetTime, so that box must hold an integer here too.
+        /// Read of register 0x6D built the same way as btn_ReadUpTimer_Click_1.
         /// </summary>
         private void btn_ReadObj_ID_Click(object sender, EventArgs e)
         {
@@ -1651,7 +1656,6 @@ namespace OBDARIX
             command_if_Modbus = 1;
             int NewValue, NewSensorAddress;
             Byte[] bytes;
-            Byte SensorAddress = RTU.SendID;
             string CANfilterID = txt_CANfilter_id.Text;         //设置过滤值
             string[] CAN_ID_Array = CANfilterID.Split(' ');          //去掉CAN ID中的空格
             int SeatNumber = CAN_ID_Array.Length;       //取到已接收到的数据个数，用于判断是11位帧，还是29位帧。
@@ -1664,10 +1668,11 @@ namespace OBDARIX
             {
                 RTU.SendID = 0x01;                              //回复的ID
             }
-            RTU.FunctionCode = 0x06;
+            Byte SensorAddress = RTU.SendID;
+            RTU.FunctionCode = 0x03;
             RTU.StartAddrH = 0x00;
             RTU.StartAddrL = 0x6D;
-            NewValue = int.Parse(txtSetTime.Text, System.Globalization.NumberStyles.Integer);
+            NewValue = 1;                           // one register
             bytes = System.BitConverter.GetBytes(NewValue);
             RTU.DataLengH = bytes[1];                      // 高8位
             RTU.DataLengL = bytes[0];                      //低8位
@@ -1679,7 +1684,7 @@ namespace OBDARIX
             testByte[4] = RTU.DataLengH;        //改变波特率
             testByte[5] = RTU.DataLengL;            //改变波特率
 
-            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 5);
+            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 6);
             testByte[6] = RTU_NewArray[1];
             testByte[7] = RTU_NewArray[0];
 
@@ -1698,7 +1703,7 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 7);       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 8);       //向串口发送数据
             }
             Can_sendMessage();
         }
@@ -1976,7 +1981,6 @@ namespace OBDARIX
 
             command_if_Modbus = 1;
             int NewSensorAddress;
-            Byte SensorAddress = RTU.SendID;
             string CANfilterID = txt_CANfilter_id.Text;         //设置过滤值
             string[] CAN_ID_Array = CANfilterID.Split(' ');          //去掉CAN ID中的空格
             int SeatNumber = CAN_ID_Array.Length;       //取到已接收到的数据个数，用于判断是11位帧，还是29位帧。
@@ -1989,6 +1993,7 @@ namespace OBDARIX
             {
                 RTU.SendID = 0x01;                              //回复的ID
             }
+            Byte SensorAddress = RTU.SendID;
             RTU.FunctionCode = 0x06;
             RTU.StartAddrH = 0x00;
             RTU.StartAddrL = 0x68;
@@ -2002,7 +2007,7 @@ namespace OBDARIX
             testByte[4] = RTU.DataLengH;        //改变波特率
             testByte[5] = RTU.DataLengL;            //改变波特率
 
-            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 5);
+            RTU_NewArray = Frm_Main.GetModbusCrc16(testByte, 6);
             testByte[6] = RTU_NewArray[1];
             testByte[7] = RTU_NewArray[0];
 
@@ -2020,7 +2025,7 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 7);       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(testByte, 0, 8);       //向串口发送数据
             }
             Can_sendMessage();
         }
@@ -2112,7 +2117,7 @@ namespace OBDARIX
         }
 
         /// <summary>
-        /// Reads from register 0x61 onward for the node in the filter box. ActionID 10 keeps both
+        /// Reads the 10 registers from 0x61 for the node in the filter box. ActionID 10 keeps both
         /// the text box refresh and the log row out of Can_sendMessage.
         /// </summary>
         private void Btn_GetallSetInfo_Click(object sender, EventArgs e)
@@ -2133,6 +2138,11 @@ namespace OBDARIX
             }
             Frm_Main.CurrentTagIndex = 1;
             addr = Convert.ToUInt16(0x60 + Frm_Main.CurrentTagIndex);
+            RTU.FunctionCode = 0x03;
+            RTU.StartAddrH = 0x00;
+            RTU.StartAddrL = (Byte)addr;
+            RTU.DataLengH = 0x00;
+            RTU.DataLengL = 0x0A;                   // the info block 0x61 to 0x6A, as btn_getconfig_Click
 
             FreshDebug();
             Frm_Main.frmMain.OvalShape1.BackColor = Color.Yellow;
@@ -2142,7 +2152,7 @@ namespace OBDARIX
         }
 
         /// <summary>
-        /// Same 18-byte 0x10 write as btn_config_Click, with the same 1 to 15 rate-number rule for
+        /// Same 19-byte 0x10 write as btn_config_Click, with the same 1 to 15 rate-number rule for
         /// type "C". It differs in that it never clears the grid.
         /// </summary>
         private void btn_config_Click_1(object sender, EventArgs e)
@@ -2160,10 +2170,10 @@ namespace OBDARIX
             RTU_New[2] = 0;                                         //参数首地址高8位
             RTU_New[3] = RTU_NewArray[0];           //参数首地址低8位
             if (ByteNumbers / 2 == 0)
-                RTU_New[4] = Convert.ToByte(ByteNumbers / 2);               //写寄存器数量高8位
+                RTU_New[5] = Convert.ToByte(ByteNumbers / 2);               //写寄存器数量低8位
             else
-                RTU_New[4] = Convert.ToByte((ByteNumbers + 1) / 2);         //写寄存器数量高8位
-            RTU_New[5] = Convert.ToByte(ByteNumbers);                  //写字节数量低8位
+                RTU_New[5] = Convert.ToByte((ByteNumbers + 1) / 2);         //写寄存器数量低8位
+            RTU_New[6] = Convert.ToByte(ByteNumbers);                  //写字节数量
             
             if((Frm_Main.System_support_typeback_str == "B") || (Frm_Main.System_support_typeback_str == "N") 
                 || (Frm_Main.System_support_typeback_str == "M") || (Frm_Main.System_support_typeback_str == "V")
@@ -2173,12 +2183,12 @@ namespace OBDARIX
             Int32 CanRate_U16_Unit;
             if (Frm_Main.System_support_typeback_str == "C")           //增加CAN 速度
             {
-                Byte num = Convert.ToByte(cob_base_rate.SelectedIndex);
+                Byte num = Convert.ToByte(cob_base_rate.SelectedIndex + 1);
                 if (num < 0x10 && num>0)
                 {
                     RTU_NewArray = System.BitConverter.GetBytes((Int16)num);
-                    RTU_New[6 + 2] = 0x00;
-                    RTU_New[6 + 3] = RTU_NewArray[0];
+                    RTU_New[7 + 2] = 0x00;
+                    RTU_New[7 + 3] = RTU_NewArray[0];
                 }
                 else
                 {
@@ -2194,13 +2204,13 @@ namespace OBDARIX
                 }
             }
 
-            // The CRC covers 6 + 10 = 16 bytes and is stored at offsets 16 and 17. Element 1 of
+            // The CRC covers 7 + 10 = 17 bytes and is stored at offsets 17 and 18. Element 1 of
             // the result comes first.
-            RTU_NewArray = Frm_Main.GetModbusCrc16(RTU_New, (6 + ByteNumbers));
-            RTU_New[6 + ByteNumbers] = RTU_NewArray[1];
-            RTU_New[7 + ByteNumbers] = RTU_NewArray[0];
+            RTU_NewArray = Frm_Main.GetModbusCrc16(RTU_New, (7 + ByteNumbers));
+            RTU_New[7 + ByteNumbers] = RTU_NewArray[1];
+            RTU_New[8 + ByteNumbers] = RTU_NewArray[0];
 
-            Byte a = (Byte)(ByteNumbers + 8);                 //合包后数位
+            Byte a = (Byte)(ByteNumbers + 9);                 //合包后数位
 
             if (!Frm_Main.frmMain.SerialPort1.IsOpen)       //判断串口是否已经打开
             {
@@ -2216,7 +2226,7 @@ namespace OBDARIX
             }
             else
             {
-                Frm_Main.frmMain.SerialPort1.Write(RTU_New, 0, (8 + ByteNumbers));       //向串口发送数据
+                Frm_Main.frmMain.SerialPort1.Write(RTU_New, 0, (9 + ByteNumbers));       //向串口发送数据
             }
             DGVD.Index++;
             LinesCounter++;
@@ -2255,7 +2265,7 @@ namespace OBDARIX
             }
             if (Frm_Main.Language_id == 2)
             {
-                if (DGVD.DataType == "Inquiry Frame")
+                if (DGVD.DataType == "Command Frame")
                 {
                     for (Byte i = 0; i < a; i++)        //ChannelByteLength
                     {

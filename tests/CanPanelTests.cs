@@ -195,6 +195,30 @@ namespace OBDARIX.Tests
             }
         }
 
+        [Fact]
+        public void QuickCommandsChangeANodesIdAndReadItsIntervalWithoutWritingIt()
+        {
+            using (ProgramHarness p = Start(Config()))
+            {
+                FrmCANbus c = p.Can;
+                // The quick-command group is hidden; its buttons' Click events are wired all the same.
+                Action<string> click = name => typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(F<Button>(c, name), new object[] { EventArgs.Empty });
+                Send(p, "01 03 00 00 00 02");  // node 1 answers and announces itself
+                Assert.True(ProgramHarness.WaitFor(() => Received(p, "00000001", "01 25 00 01 08 00 07 12 48 98")));
+                p.Ui(() =>
+                {
+                    F<TextBox>(c, "txt_CANfilter_id").Text = "00 00 00 03";
+                    F<TextBox>(c, "txtSetTime").Text = "5";
+                    click("btn_SetAddress");  // node 1 becomes node 3
+                });
+                Assert.True(ProgramHarness.WaitFor(() => Received(p, "00000003", "03 06 00 66 00 03 28 36")));
+                p.Ui(() => click("btn_ReadUpTimer"));  // node 3's interval is read, not set to 5
+                Assert.True(ProgramHarness.WaitFor(() => Received(p, "00000003", "03 03 02 00 01 00 44")));
+                Assert.DoesNotContain(Rows(p), r => r[8].StartsWith("03 06 00 6A"));
+            }
+        }
+
         static object FileDialogField(FileDialog dialog, string name) =>
             typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
 
