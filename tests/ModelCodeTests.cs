@@ -1,3 +1,4 @@
+using System.Linq;
 using OBDARIX;
 using Xunit;
 
@@ -39,6 +40,25 @@ namespace OBDARIX.Tests
             finally
             {
                 Frm_Main.CurrentType = saved;
+            }
+        }
+
+        [Fact]
+        public void FoundModelsNumberTheirSettingRowsOneToTheCountAndTheirChannelsWithinTheList()
+        {
+            using (ProgramHarness p = new ProgramHarness(ProgramHarness.ShippedConfig))
+            {
+                string[] ids = { "SM1201B", "SM3600B", "SM6376B", "SM10371L", "SM3681B", "SC7501B", "SM6712B" };
+                string[] wrong = p.Ui(() => ids.Where(id =>
+                {
+                    p.Main.SelectType(id);
+                    string[] set = Frm_Main.System_set_info_str.TrimEnd(',').Split(',');
+                    string[] show = Frm_Main.System_show_info_str.TrimEnd(',').Split(',');
+                    return set.Length != 3 * Frm_Main.System_set_num
+                        || Enumerable.Range(0, set.Length / 3).Any(k => set[3 * k] != (k + 1).ToString())
+                        || Enumerable.Range(0, show.Length / 4).Any(k => int.Parse(show[4 * k]) > show.Length / 4);
+                }).ToArray());
+                Assert.Empty(wrong);
             }
         }
     }
