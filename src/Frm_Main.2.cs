@@ -127,40 +127,41 @@ namespace OBDARIX
 
         public int GetCANBaudRateID(int data)
         {
-            // Takes a rate in kbit/s and returns its id. Any rate not listed, including 20, 25,
-            // 800 and the fractional rates, comes back as id 5.
-            int num = 5;
+            // Takes a rate in kbit/s and returns its id, the one GetCANBaudRateFromID reads back.
+            // Any rate not listed, including 20, 25, 800 and the fractional rates, comes back as
+            // id 4, the id of 50.
+            int num = 4;
             if (data == 40)
             {
-                num = 4;
+                num = 3;
             }
             if (data == 50)
             {
-                num = 5;
+                num = 4;
             }
             if (data == 100)
             {
-                num = 6;
+                num = 5;
             }
             if (data == 125)
             {
-                num = 7;
+                num = 6;
             }
             if (data == 200)
             {
-                num = 8;
+                num = 7;
             }
             if (data == 250)
             {
-                num = 9;
+                num = 8;
             }
             if (data == 400)
             {
-                num = 10;
+                num = 9;
             }
             if (data == 500)
             {
-                num = 11;
+                num = 10;
             }
             if (data == 1000)
             {
@@ -559,7 +560,7 @@ namespace OBDARIX
         /// </summary>
         public void AutoOPenSeries()
         {
-            string portName = "";
+            string portName = System_com_port_str;
             try
             {
                 this.SerialPort1.PortName = portName;
@@ -571,7 +572,7 @@ namespace OBDARIX
                 }
                 if (Language_id == 2)
                 {
-                    this.Btn_SerialPortOpen.Text = this.Tran("Close port");
+                    this.Btn_SerialPortOpen.Text = "Close";
                 }
                 this.Cmb_SerialPortIndex.Enabled = false;
                 this.Btn_SerialPortRefresh.Enabled = false;
@@ -1150,15 +1151,15 @@ namespace OBDARIX
                 }
                 if (s == "提示")
                 {
-                    str = "Reset time";
+                    str = "Prompt";
                 }
                 if (s == "寻找COM口出错")
                 {
-                    str = "prompt";
+                    str = "Error looking for COM port";
                 }
                 if (s == "错误:请打开对应串口")
                 {
-                    str = "Reset time";
+                    str = "Error: please open the corresponding serial port";
                 }
                 if (s == "定时复位时间")
                 {

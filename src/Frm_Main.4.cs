@@ -677,6 +677,8 @@ namespace OBDARIX {
             if (System_support_softtype_str == "record")
             {
                 System_sensor_address_str = System_sensor_address_in.ToString();
+                if (System_sensor_address_str == "")
+                    System_sensor_address_str = "1";
                 System_sensor_address = int.Parse(System_sensor_address_str);
                 // The address is shown as at least two hex digits. For example, 10 becomes "0A"
                 // and 255 becomes "FF".
@@ -798,9 +800,12 @@ namespace OBDARIX {
                 System_ifshow_debug_str = "0";
             }
             System_language_id_str = Language_id.ToString();
-            // This uses the same first-space rule as opening the port. There is no try here, so
-            // the combo text must be at least 5 characters.
-            if (Cmb_SerialPortIndex.Text[4] == ' ')
+            // This uses the same first-space rule as opening the port. A text with no space at
+            // index 4 or later (an empty list, no serial port present) keeps the loaded port.
+            if (Cmb_SerialPortIndex.Text.IndexOf(' ') < 4)
+            {
+            }
+            else if (Cmb_SerialPortIndex.Text[4] == ' ')
                 System_com_port_str = Cmb_SerialPortIndex.Text.Substring(0, 4);
             else
                 if (Cmb_SerialPortIndex.Text[5] == ' ')
@@ -861,9 +866,9 @@ namespace OBDARIX {
             WritePrivateProfileString("hardware", "hardware_sensor_commmode", System_sensor_commmode_str, this.IniFile);
             WritePrivateProfileString("hardware", "hardware_sensor_commtype", System_sensor_commtype_str, this.IniFile);
             WritePrivateProfileString("hardware", "hardware_sensor_uploadtime", System_sensor_uploadtime_str, this.IniFile);
-            // Writes keys hardware_Sys_Title1 to hardware_Sys_Title88 from System_Point[0] to
-            // System_Point[87].
-            for (byte j = 0; j < 88; j++)
+            // Writes keys hardware_Sys_Title1 to hardware_Sys_Title89 from System_Point[0] to
+            // System_Point[88], the ones LoadCFG reads.
+            for (byte j = 0; j < 89; j++)
             {
                 string returnString = "hardware_Sys_Title" + (j + 1).ToString();
                 StringBuilder SysPoint_read = new StringBuilder(255);

@@ -381,11 +381,12 @@ namespace OBDARIX  //modbus RTU
         /// <returns>格式化后的字符串</returns>
         public static string GetFatmat(float data, float divvalue)     //modbus RTU  浮点数格式化小数点后的数值个数
         {
-            // Only these six divisors give a string; any other divisor, including the 1000 that
-            // GetDataRate returns for "0.001", gives an empty string.
+            // Only these seven divisors, the ones GetDataRate returns, give a string; any other
+            // divisor gives an empty string.
             string ss = "";
-            // Scales of 100, 10 and 1 all round to a whole number, so 123.6 with divisor 10
+            // Scales of 1000, 100, 10 and 1 all round to a whole number, so 123.6 with divisor 10
             // becomes "124".
+            if (divvalue == 1000f) ss = Convert.ToDouble(data).ToString("0");
             if (divvalue == 100f) ss = Convert.ToDouble(data).ToString("0");
             if (divvalue == 10f) ss = Convert.ToDouble(data).ToString("0");
             if (divvalue == 1f) ss = Convert.ToDouble(data).ToString("0");
@@ -558,8 +559,8 @@ namespace OBDARIX  //modbus RTU
             else if (type_id == 9) rs = "     mm";
             else if (type_id == 10) rs = "    ppm";
             else if (type_id == 11) rs = "    ppm";
-            else if (type_id == 12) rs = "     ℃";
-            else if (type_id == 13) rs = "      %";
+            else if (type_id == 12) rs = "      %";
+            else if (type_id == 13) rs = "     ℃";
             else if (type_id == 14) rs = "     pH";
             else if (type_id == 15) rs = "    ppm";
             else if (type_id == 16) rs = "    ppm";

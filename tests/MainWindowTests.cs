@@ -149,5 +149,44 @@ namespace OBDARIX.Tests
                 Assert.Equal("显示与分析", p.Ui(() => display.Text));
             }
         }
+
+        [Fact]
+        public void ClosingWithNoSerialPortListedStillSavesTheSettings()
+        {
+            using (ProgramHarness p = new ProgramHarness(ProgramHarness.ShippedConfig))
+            {
+                p.Ui(p.Control<Button>("Btn_SerialPortOpen").PerformClick);
+                File.Delete(Path.Combine(p.WorkDir, "COM3"));
+                p.Ui(p.Control<Button>("Btn_SerialPortRefresh").PerformClick);
+                Assert.Equal("", p.Ui(() => p.Control<ComboBox>("Cmb_SerialPortIndex").Text));
+                p.Ui(() => p.Control<CheckBox>("Check_ifsave_rec").Checked = false);
+                p.Ui(ProgramHarness.Field<ToolStripMenuItem>(p.Main, "toolStripSystem_exit").PerformClick);
+                Assert.True(ProgramHarness.WaitFor(() => p.Main.IsDisposed));
+                string saved = File.ReadAllText(ProgramHarness.ConfigPath);
+                Assert.Contains("System_ifsave_record=0", saved);
+                Assert.Contains("System_com_port=COM3", saved);
+            }
+        }
+
+        [Fact]
+        public void RecordModeStartsWithoutASensorAddressKey()
+        {
+            string config = ProgramHarness.ShippedConfig.Replace("softtype=module", "softtype=record").Replace("hardware_sensor_address=1", "");
+            using (ProgramHarness p = new ProgramHarness(config))
+            {
+                Assert.Equal("01", p.Ui(() => p.Control<ComboBox>("com_modbus_add").Text));
+            }
+        }
+
+        [Fact]
+        public void AChannelOfPrecision0001ShowsItsValue()
+        {
+            string config = ProgramHarness.ShippedConfig.Replace("hardware_show_info=1,温度,100,", "hardware_show_info=1,温度,0.001,");
+            using (ProgramHarness p = new ProgramHarness(config, "module", "0 5\n1 6000\n"))
+            {
+                Label value = ProgramHarness.Field<Label>(p.Rs485, "lblShowValue1");
+                Assert.True(p.WaitForUi(() => value.Text == "5000"), "shown: " + p.Ui(() => value.Text));
+            }
+        }
     }
 }
