@@ -377,7 +377,7 @@ namespace OBDARIX  //modbus RTU
         /// 按倍率格式化数值的小数位数
         /// </summary>
         /// <param name="data">数值</param>
-        /// <param name="divvalue">倍率 100 - 0.001</param>
+        /// <param name="divvalue">倍率 1000 - 0.001</param>
         /// <returns>格式化后的字符串</returns>
         public static string GetFatmat(float data, float divvalue)     //modbus RTU  浮点数格式化小数点后的数值个数
         {
