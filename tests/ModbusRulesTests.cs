@@ -26,7 +26,7 @@ namespace OBDARIX.Tests
             // Unknown text keeps two decimals; a divisor above 1 rounds to a whole number.
             Assert.Equal("3.10", Frm_Main.GetFatmat(3.1f, Frm_Main.GetDataRate("x")));
             Assert.Equal("124", Frm_Main.GetFatmat(123.6f, Frm_Main.GetDataRate("0.1")));
-            Assert.Equal("", Frm_Main.GetFatmat(5f, Frm_Main.GetDataRate("0.001")));
+            Assert.Equal("5", Frm_Main.GetFatmat(5f, Frm_Main.GetDataRate("0.001")));
         }
     }
 }
