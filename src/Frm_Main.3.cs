@@ -29,10 +29,9 @@ namespace OBDARIX
         }
 
         /// <summary>
-        /// This runs on the serial port's worker thread, not the UI thread. When is_serial_closing
-        /// is set, the handler returns without reading. is_serial_listening is cleared on every
-        /// exit path, including the finally block, so the closing code can tell when no handler is
-        /// still running.
+        /// The runtime raises this on a serial worker thread; it posts itself to the UI thread, where
+        /// the read and ComProcess run. When is_serial_closing is set, the handler returns without
+        /// reading. is_serial_listening is cleared on every exit path, including the finally block.
         /// </summary>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -42,6 +41,11 @@ namespace OBDARIX
             }
             try
             {
+                if (InvokeRequired)
+                {
+                    BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                    return;
+                }
                 if (SerialPort1.IsOpen)
                 {
                     int len = SerialPort1.BytesToRead;
@@ -96,8 +100,7 @@ namespace OBDARIX
             {
                 Directory.CreateDirectory(path);
             }
-            // A new file gets only the header line. RecData is written only when the file already
-            // exists.
+            // A new file gets the header line, then RecData.
             if (!File.Exists(path + txtPath))
             {
                 FileStream f1 = new FileStream(path+txtPath, FileMode.Create,
@@ -106,6 +109,7 @@ namespace OBDARIX
                 long length = f1.Length;
                 f1.Seek(length, SeekOrigin.End);
                 sw.WriteLine(str);
+                sw.WriteLine(RecData);
                 sw.Close();
                 f1.Close();
             }
@@ -254,9 +258,10 @@ namespace OBDARIX
             string temp="";
             int i = 0;
             i = RecData.IndexOf("POST Check=0 wifiSendCount=");
-            if (i >0)
+            if (i >= 0)
             {                
                     outstr = "发送不成功，等待网络稳定或检查服务器端参数。";
+                    frm485.lblNetState.Text = outstr;
             }
             i = RecData.IndexOf("system start");
             if (i >= 0)
@@ -393,10 +398,11 @@ namespace OBDARIX
             ushort searchBack = 1;
             //初始化一剩余长度等于接收到的数据总长度的数组
             byte[] QueueTemp = new byte[CR.dataleng];
-            // Frames are decoded only when no action is pending (ActionID 0) and at least MinLen
-            // bytes arrived. The bytes are first copied out of the receive buffer so the rest of
+            // Frames are decoded only when no action is pending (ActionID 0) or the pending action is
+            // the device-information read (ActionID 10, cleared below), and at least MinLen bytes
+            // arrived. The bytes are first copied out of the receive buffer so the rest of
             // the method works on a stable array.
-            if (CR.dataleng >= CR.MinLen && ActionID == 0)
+            if (CR.dataleng >= CR.MinLen && (ActionID == 0 || ActionID == 10))
             {
                 try 
                 {
@@ -455,7 +461,7 @@ namespace OBDARIX
                                     DGVD.Data += QueueTemp[i].ToString("X").PadLeft(2, '0') + " ";
                                 }
                             }
-                            if(frmcan.chk_analyData.Checked && CR.dataleng>5)
+                            if(frmcan.chk_analyData.Checked && CR.dataleng>6)
                             {
                                 
                                     // Bytes 3–4 and 5–6 are read as signed 16-bit values scaled by
@@ -539,10 +545,10 @@ namespace OBDARIX
                         {
                             if (SensorTypes == 3)
                             {
-                                string strtemp = Convert.ToString(QueueTemp[3 + i * 2], 16).PadLeft(2, '0').ToUpper()
-                                + Convert.ToString(QueueTemp[4 + i * 2], 16).PadLeft(2, '0').ToUpper()
-                                + Convert.ToString(QueueTemp[5 + i * 2], 16).PadLeft(2, '0').ToUpper()
-                                + Convert.ToString(QueueTemp[6 + i * 2], 16).PadLeft(2, '0').ToUpper();
+                                string strtemp = Convert.ToString(QueueTemp[3 + i * 4], 16).PadLeft(2, '0').ToUpper()
+                                + Convert.ToString(QueueTemp[4 + i * 4], 16).PadLeft(2, '0').ToUpper()
+                                + Convert.ToString(QueueTemp[5 + i * 4], 16).PadLeft(2, '0').ToUpper()
+                                + Convert.ToString(QueueTemp[6 + i * 4], 16).PadLeft(2, '0').ToUpper();
                                 // The four bytes are combined big-endian into one integer, then
                                 // scaled by the channel's factor. Factors are applied only while
                                 // the index is within SupportSensors.
@@ -560,10 +566,10 @@ namespace OBDARIX
                             }
                             else if (SensorTypes == 5) //4字节浮点数
                             {
-                                string strtemp = Convert.ToString(QueueTemp[3 + i * 2], 16).PadLeft(2, '0').ToUpper()
-                                + Convert.ToString(QueueTemp[4 + i * 2], 16).PadLeft(2, '0').ToUpper()
-                                + Convert.ToString(QueueTemp[5 + i * 2], 16).PadLeft(2, '0').ToUpper()
-                                + Convert.ToString(QueueTemp[6 + i * 2], 16).PadLeft(2, '0').ToUpper();
+                                string strtemp = Convert.ToString(QueueTemp[3 + i * 4], 16).PadLeft(2, '0').ToUpper()
+                                + Convert.ToString(QueueTemp[4 + i * 4], 16).PadLeft(2, '0').ToUpper()
+                                + Convert.ToString(QueueTemp[5 + i * 4], 16).PadLeft(2, '0').ToUpper()
+                                + Convert.ToString(QueueTemp[6 + i * 4], 16).PadLeft(2, '0').ToUpper();
                                 temp = Convert.ToInt32(strtemp.Substring(0, 2) + strtemp.Substring(2, 2) + strtemp.Substring(4, 2) + strtemp.Substring(6, 2), 16);
 
                                     if (i < 2)
@@ -576,10 +582,10 @@ namespace OBDARIX
                                     }
                                 //适应VB的浮点数据排列
                                 byte[] xx = new byte[4];
-                                xx[0]=QueueTemp[6 + i * 2];
-                                xx[1] = QueueTemp[5 + i * 2];
-                                xx[2] = QueueTemp[4 + i * 2];
-                                xx[3] = QueueTemp[3 + i * 2];
+                                xx[0]=QueueTemp[6 + i * 4];
+                                xx[1] = QueueTemp[5 + i * 4];
+                                xx[2] = QueueTemp[4 + i * 4];
+                                xx[3] = QueueTemp[3 + i * 4];
                                 temp = BitConverter.ToSingle(xx, 0);
                             }
                             else
@@ -705,7 +711,7 @@ namespace OBDARIX
                                     if (QueueTemp.Length > 10) 
                                     {
                                         tempX = Convert.ToUInt16((QueueTemp[9 + offset] << 8) + QueueTemp[10 + offset]);
-                                        if (tempX < 100 || tempX >50000) searchBack = 1810;
+                                        if (tempX < 100 || tempX >50000) tempX = 1810;
                                         System_support_typecode_str = tempX.ToString();
                                         System_support_type_str = System_support_typecode_str;
                                         
@@ -877,7 +883,7 @@ namespace OBDARIX
                     if (System_sensor_address > 255 || System_sensor_address < 1) System_sensor_address = 1;
 
                     tempX = Convert.ToUInt16((QueueTemp[6] << 8) + QueueTemp[7]);
-                    if (tempX < 100 || tempX > 50000) searchBack = 1810;
+                    if (tempX < 100 || tempX > 50000) tempX = 1810;
                     System_support_typecode_str = tempX.ToString();
                     System_support_type_str = System_support_typecode_str;
                     CurrentProductType = GetTypeFront(System_support_typefront_str) + System_support_type_str + GetSonType(System_support_typeback_str);
@@ -894,7 +900,7 @@ namespace OBDARIX
                 // This marks the received data as consumed, so stale bytes are not decoded again.
                 CR.dataleng = 0;
                 OvalShape1.BackColor = Color.Lime;
-                if (QueueTemp[1] == 0xAA && QueueTemp[1] == 0x55 && QueueTemp[CR.MinLen-1] == 0x88)
+                if (QueueTemp[0] == 0xAA && QueueTemp[1] == 0x55 && QueueTemp[QueueTemp.Length-1] == 0x88)
                 {
                     switch (QueueTemp[2])
                     {

@@ -227,5 +227,36 @@ namespace OBDARIX.Tests
                 Assert.Equal("000000FB|7|FB 03 02 FF FF 00 00|0.00,0.00", receive(new byte[] { 0xFB, 3, 2, 0xFF, 0xFF, 0, 0 }));
             }
         }
+
+        [Fact]
+        public void DeviceInformationReadIsDecodedAndLaterFramesAreProcessed()
+        {
+            using (ProgramHarness p = Start(Config("SM1972C", 5)))
+            {
+                // No control is wired to the panel's information read (ActionID 10): its handler runs as a click would,
+                // with the Modbus form of command a new process starts with (earlier tests' typed sends clear it).
+                FrmCANbus.command_if_Modbus = 1;
+                p.Ui(() => typeof(FrmCANbus).GetMethod("btn_getconfig_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(p.Can, new object[] { null, EventArgs.Empty }));
+                // Node 1's registers 0x61.. (version 1709), then its identity frame.
+                Assert.True(ProgramHarness.WaitFor(() => Received(p, "00000001", "01 25 00 01 08 00 07 12 48 98")), "later frames are ignored");
+                Assert.Equal(0, Frm_Main.ActionID);
+                Assert.Equal("1709", Frm_Main.System_support_ver_str);
+            }
+        }
+
+        [Fact]
+        public void AdapterReceivedMessageFrameIsDecodedIntoTheLog()
+        {
+            using (ProgramHarness p = Start(Config()))
+            using (FileStream device = new FileStream(Path.Combine(p.WorkDir, "dev3"), FileMode.Open, FileAccess.Write))
+            {
+                // AA 55 03: ID word (standard data frame, ID 0x123 in the top 11 bits), DLC 2, DataH, DataL (low byte first: 11 22), sum, tail 88.
+                byte[] frame = new byte[30];
+                frame[0] = 0xAA; frame[1] = 0x55; frame[2] = 3; frame[3] = 0x24; frame[4] = 0x60; frame[10] = 2; frame[17] = 0x22; frame[18] = 0x11; frame[29] = 0x88;
+                device.Write(frame, 0, frame.Length);
+                device.Flush();
+                Assert.True(ProgramHarness.WaitFor(() => p.Ui(() => Frm_Main.debugshow.ToString()).Contains("标准帧      数据帧     00000123        2    11 22 ")));
+            }
+        }
     }
 }

@@ -290,5 +290,31 @@ namespace OBDARIX.Tests
                 Assert.Equal(poll, Texts(p, "txtSetShowCommand"));
             }
         }
+
+        [Fact]
+        public void ReplyRaisedOnASerialWorkerThreadIsShownThroughTheUiThread()
+        {
+            // On Windows the runtime raises DataReceived on a worker thread: raise it so, before the
+            // stand-in does on the UI thread, and see on which thread the shown value changes.
+            using (ProgramHarness p = Start(null, null))
+            using (System.IO.FileStream device = new System.IO.FileStream(System.IO.Path.Combine(p.WorkDir, "dev3"), System.IO.FileMode.Open, System.IO.FileAccess.Write))
+            {
+                System.IO.Ports.SerialPort port = p.Main.SerialPort1;
+                System.Reflection.BindingFlags hidden = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                object args = typeof(System.IO.Ports.SerialDataReceivedEventArgs).GetConstructor(hidden, null, new[] { typeof(System.IO.Ports.SerialData) }, null)
+                    .Invoke(new object[] { System.IO.Ports.SerialData.Chars });
+                Label value = Get<Label>(p, "lblShowValue1");
+                bool onUiThread = false;
+                value.TextChanged += (s, e) => onUiThread = !value.InvokeRequired;
+                byte[] reply = { 1, 3, 4, 0x09, 0x29, 0x17, 0x70, 0x26, 0x73 };
+                device.Write(reply, 0, reply.Length);
+                device.Flush();
+                System.Diagnostics.Stopwatch wait = System.Diagnostics.Stopwatch.StartNew();
+                while (port.BytesToRead < reply.Length && wait.ElapsedMilliseconds < 5000) Thread.Sleep(1);
+                new Thread(() => typeof(System.IO.Ports.SerialPort).GetMethod("OnDataReceived", hidden, null, new[] { args.GetType() }, null).Invoke(port, new[] { args })) { IsBackground = true }.Start();
+                Assert.True(p.WaitForUi(() => Texts(p, "lblShowValue1", "lblShowValue2") == "23.45|60.00"));
+                Assert.True(onUiThread);
+            }
+        }
     }
 }
