@@ -766,7 +766,7 @@ namespace OBDARIX
 
                 tempssp = Frm_Main.System_show_info_str.Split(',');         //获取温度标题信息
                 if ((tempssp.Length / 4) < Frm_Main.System_sensor_num) Frm_Main.System_sensor_num = (tempssp.Length / 4);      //用来判断温度标题有多少个值号的。
-                Frm_Main.System_sensor_num = int.Parse(sn);
+                Frm_Main.System_sensor_num = Math.Min(int.Parse(sn), Frm_Main.System_sensor_num);
 
                 this.BeginInvoke((Action)(() =>
                 {

@@ -627,7 +627,7 @@ namespace OBDARIX
                     if (labb2.Left < 100)
                     {
                         groupBox_typeID.Left = (AdjView_x - 20);
-                        groupBox_typeID.Top = (AdjView_y + (Frm_Main.CurrentTagIndex - 11) * 24);
+                        groupBox_typeID.Top = (AdjView_y + (Frm_Main.CurrentTagIndex - 11) * 25);
                     }
                     else
                     {

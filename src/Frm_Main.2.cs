@@ -178,11 +178,13 @@ namespace OBDARIX
         }
 
         /// <summary>
-        /// FormState records the last handled state, so MainResizeDO runs once per maximize or
-        /// restore and not on every resize event.
+        /// FormState records the last handled state, so this runs MainResizeDO once per maximize
+        /// or restore; base.OnResize raises Resize, whose handler Frmmain_Resize runs it on every
+        /// resize.
         /// </summary>
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
             if ((base.WindowState == FormWindowState.Maximized) && (this.FormState == 0))
             {
                 this.FormState = 1;
