@@ -57,7 +57,7 @@ namespace OBDARIX.Tests
                 Assert.True(p.Ui(() => p.Can.Visible && p.Main.SerialPort1.IsOpen));
                 Assert.Equal("250", p.Ui(() => p.Can.cob_base_rate.Text));
                 Assert.Equal("SM1972C", p.Ui(() => types.Text));
-                Assert.Equal(5, Frm_Main.System_sensor_num);
+                Assert.Equal(2, Frm_Main.System_sensor_num);  // five configured, capped at the show info's two titles
                 // The adapter answers the first frame, then node 1 announces itself (type 1810).
                 Send(p, "01 03 00 00 00 02");
                 Assert.True(ProgramHarness.WaitFor(() => Received(p, "00000001", "01 25 00 01 08 00 07 12 48 98")));
