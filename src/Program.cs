@@ -69,7 +69,7 @@ namespace OBDARIX
 					// 13 give 13 settings.
 					case "SM2712B":
 						System_sensor_num_str = "3";
-						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("温度") + ",100u,%RH,1,NTC" + Tran("温度") + ",100,℃";
+						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("温度") + ",100u,%RH,3,NTC" + Tran("温度") + ",100,℃";
 						System_set_num = 13;
 						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("温度") + Tran("校正值") + ",0,13," + Tran("温度") + Tran("校正值") + ",0";
 						break;
@@ -94,7 +94,7 @@ namespace OBDARIX
 						break;
 					case "SM3105B":
 						System_sensor_num_str = "2";
-						System_show_info_str = "1," + Tran("EC值+") + ",1000,ms/cm,1," + Tran("温度") + ",100,℃";
+						System_show_info_str = "1," + Tran("EC值+") + ",1000,ms/cm,2," + Tran("温度") + ",100,℃";
 						System_set_num = 16;
 						// The two high values, EC voltage and EC range, default to 20000; every
 						// other appended entry defaults to 0.
@@ -194,7 +194,7 @@ namespace OBDARIX
 					case "SM2125B":
 						System_sensor_num_str = "5";
 						System_show_info_str = "1," + Tran("电导率") + ",1, ,2," + Tran("温度") + ",100,℃,3,EC" + Tran("电压") + ",1, ,4," + Tran("温度") + Tran("电压") + ",1, ,5," + Tran("状态") + ",1, ";
-						System_set_num = 15;
+						System_set_num = 21;
 						System_set_info_str = baseHeader + "11," + Tran("电导率") + Tran("校正值") + ",0,12," + Tran("电压") + Tran("低值") + ",0,13," + Tran("电压") + Tran("高值") + ",0,14," + Tran("量程") + Tran("低值") + ",0,15," + Tran("量程") + Tran("高值") + ",0,16,DA" + Tran("低值") + ",0,17,DA" + Tran("高值") + ",0,18," + Tran("上限阀值") + ",0,19," + Tran("下限阀值") + ",0,20," + Tran("回差值") + ",0,21," + Tran("控制模式") + ",0,";
 						// This model also sets the form width to 1393. No other branch of this
 						// method sets Width, so the form keeps that width after another model is
@@ -215,14 +215,14 @@ namespace OBDARIX
 					case "SM2176B":
 						System_sensor_num_str = "2";
 						System_show_info_str = "1,TVOC,1000,mg/cm3,2,CO2,1u,ppm";
-						System_set_num = 11;
+						System_set_num = 12;
 						System_set_info_str = baseHeader + "11,TVOC,0,12,CO2,0";
 						break;
 					case "SM7560B":
 					case "SM9560B":
 						System_sensor_num_str = "2";
 						System_show_info_str = "1," + Tran("光照") + ",1u,LUX,2," + Tran("状态") + ",1, ";
-						System_set_num = 12;
+						System_set_num = 13;
 						// The label for entry 13 starts with a space because the literal is ",13,
 						// ". Defaults are 1000 for the alarm threshold and 10000 for the scale
 						// factor.
@@ -344,7 +344,7 @@ namespace OBDARIX
 					case "SM9563B":
 						System_sensor_num_str = "1";
 						System_show_info_str = "1," + Tran("紫外线") + ",1,uW/cm2";
-						System_set_num = 12;
+						System_set_num = 11;
 						System_set_info_str = baseHeader + "11," + Tran("紫外线") + Tran("校正值") + ",0";
 						break;
 					case "SM7001B":
@@ -551,7 +551,7 @@ namespace OBDARIX
 					case "SM6883M":
 						System_sensor_num_str = "3";
 						System_show_info_str = "1," + Tran("气压") + ",1,pa,2," + Tran("报警") + ",1, ,3," + Tran("电压") + ",1u, ";
-						System_set_num = 17;
+						System_set_num = 19;
 						System_set_info_str = baseHeader + "11," + Tran("校正值") + ",0,12," + Tran("系数") + ",0,13," + Tran("电压低值") + ",0,14," + Tran("电压高值") + ",0,15," + Tran("显示低值") + ",0,16," + Tran("显示高值") + ",0,17," + Tran("报警") + Tran("阀值") + ",0,18,DA" + Tran("低值") + "校准,0,19,DA" + Tran("高值") + "校准,0";
 						break;
 					case "SM1330B":
@@ -719,7 +719,7 @@ namespace OBDARIX
 						break;
 					case "SM2199B":
 						System_sensor_num_str = "8";
-						System_show_info_str = "1," + Tran("温度") + ",100,℃,3," + Tran("湿度") + ",100u,%RH,3," + Tran("气压") + ",100u,kpa,4," + Tran("雨量") + ",10u,mm,5," + Tran("风速") + ",100,m/s,6," + Tran("风向") + ",100u,°,7,PM2.5,1u,ug/m3,8," + Tran("光照度") + ",1u,LUX,";
+						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("湿度") + ",100u,%RH,3," + Tran("气压") + ",100u,kpa,4," + Tran("雨量") + ",10u,mm,5," + Tran("风速") + ",100,m/s,6," + Tran("风向") + ",100u,°,7,PM2.5,1u,ug/m3,8," + Tran("光照度") + ",1u,LUX,";
 						System_set_num = 14;
 						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("温度") + Tran("校正值") + ",0,13," + Tran("光照度") + Tran("校正值") + ",0,14," + Tran("气压") + Tran("校正值") + ",0";
 						break;
@@ -832,13 +832,13 @@ namespace OBDARIX
 					case "SM7590B":
 						System_sensor_num_str = "5";
 						System_show_info_str = "1," + Tran("二氧化碳") + ",1,ppm,2," + Tran("温度") + ",100,℃,3," + Tran("温度") + ",100u,%RH,4," + Tran("光照") + "度,1,LUX,5," + Tran("噪声") + ",10,dB";
-						System_set_num = 17;
+						System_set_num = 16;
 						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("温度") + Tran("校正值") + ",0,13," + Tran("光照度") + Tran("校正值") + ",0,14,CO2" + Tran("校正值") + ",0,15,114dB" + Tran("电压") + ",0,16," + Tran("噪声") + Tran("电压") + ",0";
 						break;
 					case "SM7594B":
 						System_sensor_num_str = "4";
 						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("温度") + ",100u,%RH,3," + Tran("光照") + ",1,LUX,4," + Tran("噪声") + ",10,dB";
-						System_set_num = 17;
+						System_set_num = 16;
 						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("温度") + Tran("校正值") + ",0,13," + Tran("光照度") + Tran("校正值") + ",0,14,CO2" + Tran("校正值") + ",0,15,114dB" + Tran("电压") + ",0,16," + Tran("噪声") + Tran("电压") + ",0";
 						break;
 					case "SM7565B":
@@ -902,8 +902,8 @@ namespace OBDARIX
 					case "SM10201L":
 						System_sensor_num_str = "5";
 						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("湿度") + ",100u,%RH,3,PM2.5,1u,ppm,4,PM10,1u,ppm,5,CO2,1u,ppm,6," + Tran("开机倒计时") + ",1,s";
-						System_set_num = 23;
-						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("湿度") + Tran("校正值") + ",0,13,PM2.5" + Tran("校正值") + ",0,14,PM10" + Tran("校正值") + ",0,15,CO2" + Tran("校正值") + ",0,16," + Tran("醒来时长") + ",0,17," + Tran("信道") + ",0,18," + Tran("网络ID") + ",0,19," + Tran("扩频因子") + ",0,20," + Tran("信号带宽") + ",0,21," + Tran("编码率") + ",0,22," + Tran("发射功率") + ",0,23," + Tran("数据速率") + ",0,22," + Tran("恢复默认") + ",0";
+						System_set_num = 24;
+						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("湿度") + Tran("校正值") + ",0,13,PM2.5" + Tran("校正值") + ",0,14,PM10" + Tran("校正值") + ",0,15,CO2" + Tran("校正值") + ",0,16," + Tran("醒来时长") + ",0,17," + Tran("信道") + ",0,18," + Tran("网络ID") + ",0,19," + Tran("扩频因子") + ",0,20," + Tran("信号带宽") + ",0,21," + Tran("编码率") + ",0,22," + Tran("发射功率") + ",0,23," + Tran("数据速率") + ",0,24," + Tran("恢复默认") + ",0";
 						break;
 					case "SM10371L":
 						System_sensor_num_str = "5";
@@ -914,14 +914,14 @@ namespace OBDARIX
 					case "SM5386L":
 						System_sensor_num_str = "1";
 						System_show_info_str = "1," + Tran("风速") + ",1,m/s";
-						System_set_num = 19;
-						System_set_info_str = baseHeader + "11," + Tran("风速") + Tran("校正值") + ",0,12," + Tran("醒来时长") + ",0,13," + Tran("信道") + ",0,14," + Tran("网络ID") + ",0,15," + Tran("扩频因子") + ",0,16," + Tran("信号带宽") + ",0,17," + Tran("编码率") + ",0,18," + Tran("发射功率") + ",0,19," + Tran("数据速率") + ",0,22," + Tran("恢复默认") + ",0";
+						System_set_num = 20;
+						System_set_info_str = baseHeader + "11," + Tran("风速") + Tran("校正值") + ",0,12," + Tran("醒来时长") + ",0,13," + Tran("信道") + ",0,14," + Tran("网络ID") + ",0,15," + Tran("扩频因子") + ",0,16," + Tran("信号带宽") + ",0,17," + Tran("编码率") + ",0,18," + Tran("发射功率") + ",0,19," + Tran("数据速率") + ",0,20," + Tran("恢复默认") + ",0";
 						break;
 					case "SM9131L":
 						System_sensor_num_str = "2";
 						System_show_info_str = "1," + Tran("电压") + "1,1000,V,2," + Tran("电压") + "2,1000,V";
 						System_set_num = 21;
-						System_set_info_str = baseHeader + "11," + Tran("数据") + "1" + Tran("校正值") + ",0,12," + Tran("数据") + "2" + Tran("校正值") + ",0,13," + Tran("醒来时长") + ",0,14," + Tran("信道") + ",0,16," + Tran("网络ID") + ",0,16," + Tran("扩频因子") + ",0,17," + Tran("信号带宽") + ",0,18," + Tran("编码率") + ",0,19," + Tran("发射功率") + ",0,20," + Tran("数据速率") + ",0,21," + Tran("恢复默认") + ",0";
+						System_set_info_str = baseHeader + "11," + Tran("数据") + "1" + Tran("校正值") + ",0,12," + Tran("数据") + "2" + Tran("校正值") + ",0,13," + Tran("醒来时长") + ",0,14," + Tran("信道") + ",0,15," + Tran("网络ID") + ",0,16," + Tran("扩频因子") + ",0,17," + Tran("信号带宽") + ",0,18," + Tran("编码率") + ",0,19," + Tran("发射功率") + ",0,20," + Tran("数据速率") + ",0,21," + Tran("恢复默认") + ",0";
 						break;
 					case "SM10138L":
 						System_sensor_num_str = "2";
@@ -933,7 +933,7 @@ namespace OBDARIX
 					case "SM6375B":
 						System_sensor_num_str = "5";
 						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("一氧化碳") + ",1u,ppm,3,CO" + Tran("电压值") + ",1,ppm,4,CO" + Tran("报警状态") + ",1,,5," + Tran("开机倒计时") + ",1,s";
-						System_set_num = 23;
+						System_set_num = 19;
 						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("一氧化碳") + Tran("校正值") + ",0,13,CO" + Tran("系数") + ",10000,14,CO" + Tran("阀值") + ",0,15," + Tran("电压低值") + ",0,16," + Tran("电压高值") + ",0,17," + Tran("显示低值") + ",0,18," + Tran("显示高值") + ",0,19," + Tran("醒来时长") + ",0";
 						break;
 					case "SM7598B":
@@ -1040,13 +1040,13 @@ namespace OBDARIX
 						// Some defaults are the literal text "NULL". It is a four-letter value in
 						// the list, not a null reference, and it reaches the reader as that text.
 						System_set_info_str = baseHeader + "11," + Tran("风速") + Tran("校正值") + ",0,12," + Tran("风速") + "系数,0,13," + Tran("报警") + Tran("阀值") + ",3000,14," + Tran("报警") + "低值,NULL,15,预警值,5,16,等级" + Tran("预警") + Tran("低值") + ",NULL,17," + Tran("风速") + "回差值,0,18,等级回差值,0,19,控制模式,1";
-						System_set_num = 15;
+						System_set_num = 19;
 						break;
 					case "SD6701B":
 						System_sensor_num_str = "3";
 						System_show_info_str = "1," + Tran("温度") + ",10,m/S,2," + Tran("最大值") + ",1, ,3," + Tran("继电状态") + ",1, ";
 						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("温度") + "系数,0,13," + Tran("报警") + Tran("高值") + ",3000,14," + Tran("未使用") + ",NULL,15,报警低值,5,16,等级" + Tran("预警") + Tran("低值") + ",NULL,17," + Tran("温度") + "回差值,0,18,等级回差值,0,19,控制模式,1";
-						System_set_num = 15;
+						System_set_num = 19;
 						break;
 					case "SD6788B":
 						System_sensor_num_str = "3";
@@ -1119,7 +1119,7 @@ namespace OBDARIX
 						System_show_info_str = "1," + Tran("数据") + ",1,,2," + Tran("数据") + ",1, ,3," + Tran("数据") + ",1, ,4," + Tran("数据") + ",1,,5," + Tran("数据") + ",1, ,6," + Tran("数据") + ",1, ,7," + Tran("数据") + ",1,,8," + Tran("数据") + ",1, ,9," + Tran("数据") + ",1, ,10," + Tran("数据") + ",1, ";
 						// Labels 11 and 12 join two names with "|" inside one field. Only commas
 						// separate fields, so "|" stays part of the label.
-						System_set_info_str = baseHeader + "11,1#ID|StartID,0,12,1#类型|倍率,0,13," + Tran("数据") + "3" + Tran("参数") + ",999,14," + Tran("数据") + "4" + Tran("参数") + ",999,15," + Tran("数据") + "5" + Tran("参数") + ",0,16," + Tran("数据") + "6" + Tran("参数") + ",0,17," + Tran("数据") + "7" + Tran("参数") + ",10,18," + Tran("数据") + "8" + Tran("参数") + ",10,19," + Tran("数据") + "9" + Tran("参数") + ",1,20," + Tran("数据") + "10" + Tran("参数") + ",1,21," + Tran("数据") + "11" + Tran("参数") + ",1,22," + Tran("数据") + "12" + Tran("参数") + ",1,23," + Tran("数据") + "13" + Tran("参数") + ",1,24," + Tran("数据") + "14" + Tran("参数") + ",1,25," + Tran("数据") + "15" + Tran("参数") + ",1,26," + Tran("数据") + "16" + Tran("参数") + ",1,27," + Tran("数据") + "17" + Tran("参数") + ",1,285," + Tran("数据") + "18" + Tran("参数") + ",1,29," + Tran("数据") + "19" + Tran("参数") + ",1,30," + Tran("数据") + "20" + Tran("参数") + ",1";
+						System_set_info_str = baseHeader + "11,1#ID|StartID,0,12,1#类型|倍率,0,13," + Tran("数据") + "3" + Tran("参数") + ",999,14," + Tran("数据") + "4" + Tran("参数") + ",999,15," + Tran("数据") + "5" + Tran("参数") + ",0,16," + Tran("数据") + "6" + Tran("参数") + ",0,17," + Tran("数据") + "7" + Tran("参数") + ",10,18," + Tran("数据") + "8" + Tran("参数") + ",10,19," + Tran("数据") + "9" + Tran("参数") + ",1,20," + Tran("数据") + "10" + Tran("参数") + ",1,21," + Tran("数据") + "11" + Tran("参数") + ",1,22," + Tran("数据") + "12" + Tran("参数") + ",1,23," + Tran("数据") + "13" + Tran("参数") + ",1,24," + Tran("数据") + "14" + Tran("参数") + ",1,25," + Tran("数据") + "15" + Tran("参数") + ",1,26," + Tran("数据") + "16" + Tran("参数") + ",1,27," + Tran("数据") + "17" + Tran("参数") + ",1,28," + Tran("数据") + "18" + Tran("参数") + ",1,29," + Tran("数据") + "19" + Tran("参数") + ",1,30," + Tran("数据") + "20" + Tran("参数") + ",1";
 						System_set_num = 30;
 						break;
 					case "SM9001B":
@@ -1132,7 +1132,7 @@ namespace OBDARIX
 						break;
 					case "SM3681B":
 						System_sensor_num_str = "8";
-						System_show_info_str = "1," + Tran("温度") + ",100,℃,3," + Tran("湿度") + ",100u,%RH,3," + Tran("气压") + ",100u,kpa,4," + Tran("雨量") + ",10u,mm,5," + Tran("风速") + ",100,m/s,6," + Tran("风向") + ",100u,°,7,PM2.5,1u,ug/m3,8," + Tran("光照度") + ",1u,LUX,";
+						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("湿度") + ",100u,%RH,3," + Tran("气压") + ",100u,kpa,4," + Tran("雨量") + ",10u,mm,5," + Tran("风速") + ",100,m/s,6," + Tran("风向") + ",100u,°,7,PM2.5,1u,ug/m3,8," + Tran("光照度") + ",1u,LUX,";
 						System_set_num = 14;
 						// The first appended setting is the number of points in use, with default
 						// 6. After it come pairs of collection and display parameters per point.
@@ -1144,7 +1144,7 @@ namespace OBDARIX
 					case "QM5095N":
 					case "QM5095I":
 						System_sensor_num_str = "8";
-						System_show_info_str = "1," + Tran("温度") + ",100,℃,3," + Tran("湿度") + ",100u,%RH,3," + Tran("气压") + ",100u,kpa,4," + Tran("雨量") + ",10u,mm,5," + Tran("风速") + ",100,m/s,6," + Tran("风向") + ",100u,°,7,PM2.5,1u,ug/m3,8," + Tran("光照度") + ",1u,LUX,";
+						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("湿度") + ",100u,%RH,3," + Tran("气压") + ",100u,kpa,4," + Tran("雨量") + ",10u,mm,5," + Tran("风速") + ",100,m/s,6," + Tran("风向") + ",100u,°,7,PM2.5,1u,ug/m3,8," + Tran("光照度") + ",1u,LUX,";
 						System_set_num = 14;
 						System_set_info_str = baseHeader + "11," + Tran("使用测点数") + ",6,12,1" + Tran("采集参数") + ",0,13,1" + Tran("显示参数") + ",1,14,2" + Tran("采集参数") + ",0,15,2" + Tran("显示参数") + ",0,16,3" + Tran("采集参数") + ",0,17,3" + Tran("显示参数") + ",0,18,4" + Tran("采集参数") + ",0,19,4" + Tran("显示参数") + ",0,20,5" + Tran("采集参数") + ",0,21,5" + Tran("显示参数") + ",0,22,6" + Tran("采集参数") + ",0,23,6" + Tran("显示参数") + ",0,24,7" + Tran("采集参数") + ",0,25,7" + Tran("显示参数") + ",0,26,8" + Tran("采集参数") + ",0,27,8" + Tran("显示参数") + ",0,";
 						System_set_info_str = System_set_info_str + "28,9" + Tran("采集参数") + ",0,29,9" + Tran("显示参数") + ",0,30,10" + Tran("采集参数") + ",0,31,10" + Tran("显示参数") + ",0,32,11" + Tran("采集参数") + ",0,33,11" + Tran("显示参数") + ",0,34,12" + Tran("采集参数") + ",0,35,12" + Tran("显示参数") + ",0,36,13" + Tran("采集参数") + ",0,37,13" + Tran("显示参数") + ",0,38,14" + Tran("采集参数") + ",0,39,14" + Tran("显示参数") + ",0,40,15" + Tran("采集参数") + ",0,41,15" + Tran("显示参数") + ",0,42,16" + Tran("采集参数") + ",0,43,16" + Tran("显示参数") + ",0";
@@ -1238,9 +1238,9 @@ namespace OBDARIX
 					case "SD8833B":
 					case "SD6533B":
 						System_sensor_num_str = "4";
-						System_show_info_str = "1," + Tran("风速") + ",100,m/s,2," + Tran("风向") + ",100u,°,3," + Tran("温度") + ",100,℃,2," + Tran("气压") + ",100,kpa";
+						System_show_info_str = "1," + Tran("风速") + ",100,m/s,2," + Tran("风向") + ",100u,°,3," + Tran("温度") + ",100,℃,4," + Tran("气压") + ",100,kpa";
 						System_set_info_str = baseHeader + "11," + Tran("风速") + Tran("校正值") + ",0,12," + Tran("风向") + Tran("校正值") + ",0,13," + Tran("温度") + Tran("校正值") + ",0,14," + Tran("气压") + Tran("校正值") + ",0";
-						System_set_num = 12;
+						System_set_num = 14;
 						break;
 					case "SD8834B":
 					case "SD6534B":
@@ -1252,9 +1252,9 @@ namespace OBDARIX
 					case "SD8835B":
 					case "SD6535B":
 						System_sensor_num_str = "4";
-						System_show_info_str = "1," + Tran("风速") + ",100,m/s,2," + Tran("风向") + ",100u,度,3," + Tran("温度") + ",100,℃,2," + Tran("气压") + ",100,kpa";
+						System_show_info_str = "1," + Tran("风速") + ",100,m/s,2," + Tran("风向") + ",100u,度,3," + Tran("温度") + ",100,℃,4," + Tran("气压") + ",100,kpa";
 						System_set_info_str = baseHeader + "11," + Tran("风速") + Tran("校正值") + ",0,12," + Tran("风向") + Tran("校正值") + ",0,13," + Tran("温度") + Tran("校正值") + ",0,14," + Tran("气压") + Tran("校正值") + ",0";
-						System_set_num = 12;
+						System_set_num = 14;
 						break;
 					case "SD8836B":
 					case "SD6536B":
@@ -1275,12 +1275,12 @@ namespace OBDARIX
 						System_sensor_num_str = "5";
 						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("温度") + ",100u,%Rh,3," + Tran("气压") + ",100,kpa,4," + Tran("风速") + ",100,m/s,5," + Tran("风向") + ",100u,°";
 						System_set_info_str = baseHeader + "11," + Tran("数据") + "1" + Tran("参数") + ",0,12," + Tran("数据") + "2" + Tran("参数") + ",0,13," + Tran("数据") + "3" + Tran("参数") + ",0,14," + Tran("数据") + "4" + Tran("参数") + ",0,15," + Tran("数据") + "5" + Tran("参数") + ",0,16," + Tran("数据") + "6" + Tran("参数") + ",0";
-						System_set_num = 15;
+						System_set_num = 16;
 						break;
 					case "SD8849B":
 					case "SD6549B":
 						System_sensor_num_str = "4";
-						System_show_info_str = "1," + Tran("噪声") + ",10,dB,2," + Tran("噪声") + ",10,dB,3," + Tran("噪声") + ",10,dB,2," + Tran("噪声") + ",10,dB";
+						System_show_info_str = "1," + Tran("噪声") + ",10,dB,2," + Tran("噪声") + ",10,dB,3," + Tran("噪声") + ",10,dB,4," + Tran("噪声") + ",10,dB";
 						System_set_info_str = baseHeader + "11,1" + Tran("噪声") + Tran("校正值") + ",0,12,2" + Tran("噪声") + Tran("校正值") + ",0,13,3" + Tran("噪声") + Tran("校正值") + ",0,14,4" + Tran("噪声") + Tran("校正值") + ",0";
 						System_set_num = 14;
 						break;
@@ -1643,7 +1643,7 @@ namespace OBDARIX
 					case "QM5389C":
 					case "SM5389C":
 						System_sensor_num_str = "5";
-						System_show_info_str = "1," + Tran("风速") + ",100,m/s,2," + Tran("风向") + ",100u,°,3," + Tran("温度") + ",100,℃,4," + Tran("湿度") + ",100u,%RH,5," + Tran("气压") + ",100u,kpa,6," + Tran("经度") + ",1, ,8," + Tran("纬度") + ",1, ";
+						System_show_info_str = "1," + Tran("风速") + ",100,m/s,2," + Tran("风向") + ",100u,°,3," + Tran("温度") + ",100,℃,4," + Tran("湿度") + ",100u,%RH,5," + Tran("气压") + ",100u,kpa,6," + Tran("经度") + ",1, ,7," + Tran("纬度") + ",1, ";
 						System_set_num = 15;
 						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("温度") + Tran("校正值") + ",0,13," + Tran("烟雾") + Tran("校正值") + ",0,14," + Tran("报警") + Tran("阀值") + ",1000,15," + Tran("电压") + Tran("系数") + ",10000";
 						break;

@@ -48,7 +48,9 @@ namespace OBDARIX.Tests
         {
             using (ProgramHarness p = new ProgramHarness(ProgramHarness.ShippedConfig))
             {
-                string[] ids = { "SM1201B", "SM3600B", "SM6376B", "SM10371L", "SM3681B", "SC7501B", "SM6712B" };
+                string[] ids = { "SM1201B", "SM3600B", "SM6376B", "SM10371L", "SM3681B", "SC7501B", "SM6712B", "SM10201L", "SM5386L", "SM9131L", "SM8930B",
+                    "SM2125B", "SM7590B", "SM7594B", "SM6375B", "SD6786B", "SD6701B", "SD8833B", "SD8835B", "SD8847B", "SD8849B", "SM2176B", "SM7560B",
+                    "SM9563B", "SM6883B", "SM2199B", "SM2712B", "SM3105B", "QM5095B" };
                 string[] wrong = p.Ui(() => ids.Where(id =>
                 {
                     p.Main.SelectType(id);
@@ -56,7 +58,7 @@ namespace OBDARIX.Tests
                     string[] show = Frm_Main.System_show_info_str.TrimEnd(',').Split(',');
                     return set.Length != 3 * Frm_Main.System_set_num
                         || Enumerable.Range(0, set.Length / 3).Any(k => set[3 * k] != (k + 1).ToString())
-                        || Enumerable.Range(0, show.Length / 4).Any(k => int.Parse(show[4 * k]) > show.Length / 4);
+                        || Enumerable.Range(0, show.Length / 4).Any(k => show[4 * k] != (k + 1).ToString());
                 }).ToArray());
                 Assert.Empty(wrong);
             }
