@@ -161,7 +161,8 @@ namespace OBDARIX.Tests
                 Main.BeginInvoke((MethodInvoker)Main.Close);
                 ui.Join(20000);
             }
-            foreach (Process p in devices)
+            // The device stand-in first: once socat is gone it ends by itself, and Kill would throw.
+            foreach (Process p in devices.Reverse())
             {
                 if (p != null && !p.HasExited) p.Kill();
             }
