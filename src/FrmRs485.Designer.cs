@@ -5528,7 +5528,7 @@ namespace OBDARIX
             common.tt.aa = 1;
             for (int i = 0; i < 24; i++)
             {
-                Frm_Main.PoionTitle[i] =0;
+                Frm_Main.PointTypeID[i] =0;
             }
             ToolTip tip = new ToolTip();
             tip.AutoPopDelay = 5000;

@@ -943,37 +943,37 @@ namespace OBDARIX
             if (com_selectType.SelectedIndex == -1)
                 com_selectType.SelectedIndex = 0;
             var ss5 = Convert.ToByte(com_selectType.SelectedIndex);
-            // Type numbers above 49 are stored as 50. The value also goes into the PoionTitle slot
+            // Type numbers above 49 are stored as 50. The value also goes into the PointTypeID slot
             // named by the row label.
             if (ss5 > 49) ss5 = 50;
             var txt1 = (TextBox)(pl_SendBatch.Controls["txt_setData" + Frm_Main.button_id.ToString()]);
             var temp1 = (Label)(pl_SendBatch.Controls["lllab" + (Frm_Main.button_id).ToString()]);
             txt1.Text = ss5.ToString();
             // Labels read "row#n类型编号"; the '#' keeps "11类型编号" from also matching sensor 1.
-            if (temp1.Text.Contains("#1类型编号")) Frm_Main.PoionTitle[0] = ss5;
-            if (temp1.Text.Contains("#2类型编号")) Frm_Main.PoionTitle[1] = ss5;
-            if (temp1.Text.Contains("#3类型编号")) Frm_Main.PoionTitle[2] = ss5;
-            if (temp1.Text.Contains("#4类型编号")) Frm_Main.PoionTitle[3] = ss5;
-            if (temp1.Text.Contains("#5类型编号")) Frm_Main.PoionTitle[4] = ss5;
-            if (temp1.Text.Contains("#6类型编号")) Frm_Main.PoionTitle[5] = ss5;
-            if (temp1.Text.Contains("#7类型编号")) Frm_Main.PoionTitle[6] = ss5;
-            if (temp1.Text.Contains("#8类型编号")) Frm_Main.PoionTitle[7] = ss5;
-            if (temp1.Text.Contains("#9类型编号")) Frm_Main.PoionTitle[8] = ss5;
-            if (temp1.Text.Contains("10类型编号")) Frm_Main.PoionTitle[9] = ss5;
-            if (temp1.Text.Contains("11类型编号")) Frm_Main.PoionTitle[10] = ss5;
-            if (temp1.Text.Contains("12类型编号")) Frm_Main.PoionTitle[11] = ss5;
-            if (temp1.Text.Contains("13类型编号")) Frm_Main.PoionTitle[12] = ss5;
-            if (temp1.Text.Contains("14类型编号")) Frm_Main.PoionTitle[13] = ss5;
-            if (temp1.Text.Contains("15类型编号")) Frm_Main.PoionTitle[14] = ss5;
-            if (temp1.Text.Contains("16类型编号")) Frm_Main.PoionTitle[15] = ss5;
-            if (temp1.Text.Contains("17类型编号")) Frm_Main.PoionTitle[16] = ss5;
-            if (temp1.Text.Contains("18类型编号")) Frm_Main.PoionTitle[17] = ss5;
-            if (temp1.Text.Contains("19类型编号")) Frm_Main.PoionTitle[18] = ss5;
-            if (temp1.Text.Contains("20类型编号")) Frm_Main.PoionTitle[19] = ss5;
-            if (temp1.Text.Contains("21类型编号")) Frm_Main.PoionTitle[20] = ss5;
-            if (temp1.Text.Contains("22类型编号")) Frm_Main.PoionTitle[21] = ss5;
-            if (temp1.Text.Contains("23类型编号")) Frm_Main.PoionTitle[22] = ss5;
-            if (temp1.Text.Contains("24类型编号")) Frm_Main.PoionTitle[23] = ss5;
+            if (temp1.Text.Contains("#1类型编号")) Frm_Main.PointTypeID[0] = ss5;
+            if (temp1.Text.Contains("#2类型编号")) Frm_Main.PointTypeID[1] = ss5;
+            if (temp1.Text.Contains("#3类型编号")) Frm_Main.PointTypeID[2] = ss5;
+            if (temp1.Text.Contains("#4类型编号")) Frm_Main.PointTypeID[3] = ss5;
+            if (temp1.Text.Contains("#5类型编号")) Frm_Main.PointTypeID[4] = ss5;
+            if (temp1.Text.Contains("#6类型编号")) Frm_Main.PointTypeID[5] = ss5;
+            if (temp1.Text.Contains("#7类型编号")) Frm_Main.PointTypeID[6] = ss5;
+            if (temp1.Text.Contains("#8类型编号")) Frm_Main.PointTypeID[7] = ss5;
+            if (temp1.Text.Contains("#9类型编号")) Frm_Main.PointTypeID[8] = ss5;
+            if (temp1.Text.Contains("10类型编号")) Frm_Main.PointTypeID[9] = ss5;
+            if (temp1.Text.Contains("11类型编号")) Frm_Main.PointTypeID[10] = ss5;
+            if (temp1.Text.Contains("12类型编号")) Frm_Main.PointTypeID[11] = ss5;
+            if (temp1.Text.Contains("13类型编号")) Frm_Main.PointTypeID[12] = ss5;
+            if (temp1.Text.Contains("14类型编号")) Frm_Main.PointTypeID[13] = ss5;
+            if (temp1.Text.Contains("15类型编号")) Frm_Main.PointTypeID[14] = ss5;
+            if (temp1.Text.Contains("16类型编号")) Frm_Main.PointTypeID[15] = ss5;
+            if (temp1.Text.Contains("17类型编号")) Frm_Main.PointTypeID[16] = ss5;
+            if (temp1.Text.Contains("18类型编号")) Frm_Main.PointTypeID[17] = ss5;
+            if (temp1.Text.Contains("19类型编号")) Frm_Main.PointTypeID[18] = ss5;
+            if (temp1.Text.Contains("20类型编号")) Frm_Main.PointTypeID[19] = ss5;
+            if (temp1.Text.Contains("21类型编号")) Frm_Main.PointTypeID[20] = ss5;
+            if (temp1.Text.Contains("22类型编号")) Frm_Main.PointTypeID[21] = ss5;
+            if (temp1.Text.Contains("23类型编号")) Frm_Main.PointTypeID[22] = ss5;
+            if (temp1.Text.Contains("24类型编号")) Frm_Main.PointTypeID[23] = ss5;
         }
 
         private void checkBox_MQTT_info_CheckedChanged(object sender, EventArgs e)

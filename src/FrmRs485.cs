@@ -126,11 +126,11 @@ namespace OBDARIX
         public static StringBuilder debugshow = new StringBuilder();
         public void Debug_Append_Text()//显示修改的数值
         {
-            txtSetRevCommand.Text = Frm_Main.ss;
+            txtSetRevCommand.Text = Frm_Main.ReceivedFrameHex;
 
             // Replies are shown in lime, while sent frames are shown in yellow.
             txtDebug.SelectionColor = Color.Lime;
-            txtDebug.AppendText(Frm_Main.ss);
+            txtDebug.AppendText(Frm_Main.ReceivedFrameHex);
         }
 
         public void Stop_Circle_Run()

@@ -42,7 +42,7 @@ namespace OBDARIX
         public static int RS485ShowMode = 0;            //显示模式  0显示Com数据 1显示线程调试
 
 
-        public static int[] PoionTitle = new int[24];
+        public static int[] PointTypeID = new int[24];
         public static DataGridViewDisplay_Class DGVD = new DataGridViewDisplay_Class();//实时数据表格显示类
 
         

@@ -551,7 +551,7 @@ namespace OBDARIX {
             SysTitle[15] = this.Sys_Title15.ToString();
             SysTitle[16] = this.Sys_Title16.ToString();
             SysTitle[17] = this.Sys_Title17.ToString();
-            SysTitle[ShowPointTotal] = this.Sys_Title18.ToString();
+            SysTitle[18] = this.Sys_Title18.ToString();
             SysTitle[19] = this.Sys_Title19.ToString();
             SysTitle[20] = this.Sys_Title20.ToString();
             SysTitle[21] = this.Sys_Title21.ToString();

@@ -16,43 +16,43 @@ namespace OBDARIX
         {
             // Unlisted rates fall back to id 3, the same id as 9600 baud, so a bad value reads
             // back as 9600.
-            int num = 3;
+            int id = 3;
             // The hex constants are baud rates: 0x4b0 = 1200, 0x960 = 2400, 0x12c0 = 4800, 0x2580
             // = 9600, 0x4b00 = 19200, 0x9600 = 38400, 0x1c200 = 115200, 0x70800 = 460800. They map
             // to ids 0 through 7 in that order.
             if (data == 0x4b0)
             {
-                num = 0;
+                id = 0;
             }
             if (data == 0x960)
             {
-                num = 1;
+                id = 1;
             }
             if (data == 0x12c0)
             {
-                num = 2;
+                id = 2;
             }
             if (data == 0x2580)
             {
-                num = 3;
+                id = 3;
             }
             if (data == 0x4b00)
             {
-                num = 4;
+                id = 4;
             }
             if (data == 0x9600)
             {
-                num = 5;
+                id = 5;
             }
             if (data == 0x1c200)
             {
-                num = 6;
+                id = 6;
             }
             if (data == 0x70800)
             {
-                num = 7;
+                id = 7;
             }
-            return num;
+            return id;
         }
 
         /// <summary>
@@ -61,68 +61,68 @@ namespace OBDARIX
         /// </summary>
         public string GetCANBaudRateFromID(int data)
         {
-            string str = "50";
+            string rate = "50";
             if (data == 1)
             {
-                str = "20";
+                rate = "20";
             }
             if (data == 2)
             {
-                str = "25";
+                rate = "25";
             }
             if (data == 3)
             {
-                str = "40";
+                rate = "40";
             }
             if (data == 4)
             {
-                str = "50";
+                rate = "50";
             }
             if (data == 5)
             {
-                str = "100";
+                rate = "100";
             }
             if (data == 6)
             {
-                str = "125";
+                rate = "125";
             }
             if (data == 7)
             {
-                str = "200";
+                rate = "200";
             }
             if (data == 8)
             {
-                str = "250";
+                rate = "250";
             }
             if (data == 9)
             {
-                str = "400";
+                rate = "400";
             }
             if (data == 10)
             {
-                str = "500";
+                rate = "500";
             }
             if (data == 11)
             {
-                str = "800";
+                rate = "800";
             }
             if (data == 12)
             {
-                str = "1000";
+                rate = "1000";
             }
             if (data == 13)
             {
-                str = "33.33";
+                rate = "33.33";
             }
             if (data == 14)
             {
-                str = "66.66";
+                rate = "66.66";
             }
             if (data == 15)
             {
-                str = "83.33";
+                rate = "83.33";
             }
-            return str;
+            return rate;
         }
 
         public int GetCANBaudRateID(int data)
@@ -130,44 +130,44 @@ namespace OBDARIX
             // Takes a rate in kbit/s and returns its id, the one GetCANBaudRateFromID reads back.
             // Any rate not listed, including 20, 25, 800 and the fractional rates, comes back as
             // id 4, the id of 50.
-            int num = 4;
+            int id = 4;
             if (data == 40)
             {
-                num = 3;
+                id = 3;
             }
             if (data == 50)
             {
-                num = 4;
+                id = 4;
             }
             if (data == 100)
             {
-                num = 5;
+                id = 5;
             }
             if (data == 125)
             {
-                num = 6;
+                id = 6;
             }
             if (data == 200)
             {
-                num = 7;
+                id = 7;
             }
             if (data == 250)
             {
-                num = 8;
+                id = 8;
             }
             if (data == 400)
             {
-                num = 9;
+                id = 9;
             }
             if (data == 500)
             {
-                num = 10;
+                id = 10;
             }
             if (data == 1000)
             {
-                num = 12;
+                id = 12;
             }
-            return num;
+            return id;
         }
 
         public void DataViewDisplayFun()
@@ -448,8 +448,7 @@ namespace OBDARIX
 
         private void Tsm_OpenSendArrayWindow_Click(object sender, EventArgs e)
         {
-            Frm_SendArray array2 = new Frm_SendArray();
-            array2.Show();
+            new Frm_SendArray().Show();
         }
 
         /// <summary>
@@ -459,24 +458,24 @@ namespace OBDARIX
         /// </summary>
         public void ShowWindow<T>(string name) where T: Form, new()
         {
-            T local;
+            T form;
             if (Application.OpenForms[name] != null)
             {
-                local = (T) (Application.OpenForms[name] as T);
+                form = Application.OpenForms[name] as T;
             }
             else
             {
-                local = Activator.CreateInstance<T>();
-                local.Name = name;
+                form = Activator.CreateInstance<T>();
+                form.Name = name;
             }
-            local.TopLevel = false;
-            local.FormBorderStyle = FormBorderStyle.None;
-            local.Left = 0;
-            local.Top = 0;
-            local.WindowState = FormWindowState.Maximized;
-            local.Parent = this.panel_set;
-            local.Show();
-            local.BringToFront();
+            form.TopLevel = false;
+            form.FormBorderStyle = FormBorderStyle.None;
+            form.Left = 0;
+            form.Top = 0;
+            form.WindowState = FormWindowState.Maximized;
+            form.Parent = this.panel_set;
+            form.Show();
+            form.BringToFront();
         }
 
         /// <summary>
@@ -600,43 +599,43 @@ namespace OBDARIX
         /// </summary>
         public void SerialPortFresh()
         {
-            string str = "";
+            string portName = "";
             if (this.Cmb_SerialPortIndex.Enabled)
             {
                 this.Cmb_SerialPortIndex.Items.Clear();
                 this.Cmb_SerialPortIndex.Text = string.Empty;
-                string[] strArray = findSerialPorts.Win32api_findSerialPorts.MulGetHardwareInfo(findSerialPorts.Win32api_findSerialPorts.HardwareEnum.Win32_PnPEntity, "Name");
-                if (strArray != null)
+                string[] deviceNames = findSerialPorts.Win32api_findSerialPorts.MulGetHardwareInfo(findSerialPorts.Win32api_findSerialPorts.HardwareEnum.Win32_PnPEntity, "Name");
+                if (deviceNames != null)
                 {
                     // items has one slot per WMI device. Devices whose names hold no "(COM" stay
                     // null in it.
-                    string[] items = new string[strArray.Length];
-                    for (byte i = 0; i < strArray.Length; i++)
+                    string[] items = new string[deviceNames.Length];
+                    for (byte i = 0; i < deviceNames.Length; i++)
                     {
-                        for (byte j = 0; j < strArray[i].Length; j++)
+                        for (byte j = 0; j < deviceNames[i].Length; j++)
                         {
-                            if ((strArray[i][j] == '(') && ((strArray[i][j + 1] == 'C') && ((strArray[i][j + 2] == 'O') && (strArray[i][j + 3] == 'M'))))
+                            if ((deviceNames[i][j] == '(') && ((deviceNames[i][j + 1] == 'C') && ((deviceNames[i][j + 2] == 'O') && (deviceNames[i][j + 3] == 'M'))))
                             {
-                                if (strArray[i][j + 5] == ')')
+                                if (deviceNames[i][j + 5] == ')')
                                 {
                                     // Substring(0, j - 1) drops the space before the parenthesis
                                     // along with the parenthesis itself.
-                                    items[i] = "COM" + strArray[i][j + 4] + " " + strArray[i].Substring(0, j - 1);
+                                    items[i] = "COM" + deviceNames[i][j + 4] + " " + deviceNames[i].Substring(0, j - 1);
                                     continue;
                                 }
-                                if (strArray[i][j + 6] == ')')
+                                if (deviceNames[i][j + 6] == ')')
                                 {
-                                    items[i] = string.Concat(new object[] { "COM", strArray[i][j + 4], strArray[i][j + 5], " ", strArray[i].Substring(0, j - 1) });
+                                    items[i] = string.Concat(new object[] { "COM", deviceNames[i][j + 4], deviceNames[i][j + 5], " ", deviceNames[i].Substring(0, j - 1) });
                                     continue;
                                 }
-                                if (strArray[i][j + 7] == ')')
+                                if (deviceNames[i][j + 7] == ')')
                                 {
-                                    items[i] = string.Concat(new object[] { "COM", strArray[i][j + 4], strArray[i][j + 5], strArray[i][j + 6], " ", strArray[i].Substring(0, j - 1) });
+                                    items[i] = string.Concat(new object[] { "COM", deviceNames[i][j + 4], deviceNames[i][j + 5], deviceNames[i][j + 6], " ", deviceNames[i].Substring(0, j - 1) });
                                     continue;
                                 }
-                                if (strArray[i][j + 8] == ')')
+                                if (deviceNames[i][j + 8] == ')')
                                 {
-                                    items[i] = string.Concat(new object[] { "COM", strArray[i][j + 4], strArray[i][j + 5], strArray[i][j + 6], strArray[i][j + 7], " ", strArray[i].Substring(0, j - 1) });
+                                    items[i] = string.Concat(new object[] { "COM", deviceNames[i][j + 4], deviceNames[i][j + 5], deviceNames[i][j + 6], deviceNames[i][j + 7], " ", deviceNames[i].Substring(0, j - 1) });
                                     continue;
                                 }
                                 items[i] = "illegal Comport";
@@ -662,28 +661,28 @@ namespace OBDARIX
                 }
                 // Walks the entries to find the saved port. The loop returns with that entry
                 // selected. Without a match, the last entry visited stays selected.
-                for (byte num2 = 0; (strArray != null) && (num2 < strArray.Length); num2++)
+                for (byte itemIndex = 0; (deviceNames != null) && (itemIndex < deviceNames.Length); itemIndex++)
                 {
-                    this.Cmb_SerialPortIndex.SelectedIndex = num2;
+                    this.Cmb_SerialPortIndex.SelectedIndex = itemIndex;
                     // The port name ends at the first space, at index 4 to 7, matching names of 1
                     // to 4 digits. "COM3 x" gives "COM3", and "COM12 x" gives "COM12".
                     if (this.Cmb_SerialPortIndex.Text[4] == ' ')
                     {
-                        str = this.Cmb_SerialPortIndex.Text.Substring(0, 4);
+                        portName = this.Cmb_SerialPortIndex.Text.Substring(0, 4);
                     }
                     else if (this.Cmb_SerialPortIndex.Text[5] == ' ')
                     {
-                        str = this.Cmb_SerialPortIndex.Text.Substring(0, 5);
+                        portName = this.Cmb_SerialPortIndex.Text.Substring(0, 5);
                     }
                     else if (this.Cmb_SerialPortIndex.Text[6] == ' ')
                     {
-                        str = this.Cmb_SerialPortIndex.Text.Substring(0, 6);
+                        portName = this.Cmb_SerialPortIndex.Text.Substring(0, 6);
                     }
                     else if (this.Cmb_SerialPortIndex.Text[7] == ' ')
                     {
-                        str = this.Cmb_SerialPortIndex.Text.Substring(0, 7);
+                        portName = this.Cmb_SerialPortIndex.Text.Substring(0, 7);
                     }
-                    if (System_com_port_str == str)
+                    if (System_com_port_str == portName)
                     {
                         return;
                     }
@@ -692,7 +691,7 @@ namespace OBDARIX
         }
 
         /// <summary>
-        /// 0x219 is WM_DEVICECHANGE. On device arrival or removal, a timer is started instead of
+        /// On device arrival or removal, a timer is started instead of
         /// refreshing at once, so the port list is rebuilt after Windows has finished registering
         /// the change. base.WndProc is always called so normal message handling goes on.
         /// </summary>
@@ -700,7 +699,7 @@ namespace OBDARIX
         {
             try
             {
-                if (m.Msg == 0x219)
+                if (m.Msg == WM_DEVICECHANGE)
                 {
                     switch (((WM_DEVICECHANGE_WPPARAMS)((int)m.WParam)))
                     {
@@ -733,12 +732,12 @@ namespace OBDARIX
         /// </summary>
         public byte GetSumForCommand(byte[] Array)
         {
-            byte num = 0;
+            byte sum = 0;
             for (byte i = 0; i <= 27; i += 1)
             {
-                num = (byte) (num + Array[i]);
+                sum = (byte) (sum + Array[i]);
             }
-            return num;
+            return sum;
         }
 
         private void tsm_ResetSTM32_Click(object sender, EventArgs e)
@@ -765,13 +764,13 @@ namespace OBDARIX
         /// </summary>
         public static string decTobin(int DEC)
         {
-            string str = "";
+            string bits = "";
             while (DEC > 0)
             {
-                str = (DEC % 2).ToString() + str;
+                bits = (DEC % 2).ToString() + bits;
                 DEC /= 2;
             }
-            return str.PadLeft(0x10, '0');
+            return bits.PadLeft(0x10, '0');
         }
 
         /// <summary>
@@ -782,71 +781,68 @@ namespace OBDARIX
         /// </summary>
         public static string crcCode(string crcstr)
         {
-            int num = 0xffff;
+            int crc = 0xffff;
             for (int i = 0; i < (crcstr.Length - 1); i += 2)
             {
-                string str = crcstr.Substring(i, 2);
-                int num3 = Convert.ToInt32(str, 0x10);
-                num ^= num3;
+                crc ^= Convert.ToInt32(crcstr.Substring(i, 2), 0x10);
                 for (int j = 0; j < 8; j++)
                 {
-                    string str2 = decTobin(num);
                     // Index 15 of the padded string is the lowest bit. Only set bits apply the
                     // polynomial after the shift.
-                    if (str2.Substring(15, 1) == "0")
+                    if (decTobin(crc).Substring(15, 1) == "0")
                     {
-                        num = num >> 1;
+                        crc = crc >> 1;
                     }
                     else
                     {
-                        num = num >> 1;
-                        num ^= 0xa001;
+                        crc = crc >> 1;
+                        crc ^= 0xa001;
                     }
                 }
             }
-            return Convert.ToString(num, 0x10).PadLeft(4, '0').ToUpper();
+            return Convert.ToString(crc, 0x10).PadLeft(4, '0').ToUpper();
         }
 
         /// <summary>
-        /// Same CRC as crcCode on raw bytes, keeping the 16-bit register as two bytes: num is the
-        /// high byte and num2 the low. num3 and num4 together form 0xA001. Only the first len bytes
+        /// Same CRC as crcCode on raw bytes, keeping the 16-bit register as two bytes: crcHigh is
+        /// the high byte and crcLow the low. polyHigh and polyLow together form 0xA001. Only the first len bytes
         /// are used, and len must not exceed the array length.
         /// </summary>
         public static byte[] GetModbusCrc16(byte[] bytes, int len)
         {
             byte[] buffer = new byte[2];
-            byte num = 0xff;
-            byte num2 = 0xff;
-            byte num3 = 160;
-            byte num4 = 1;
+            byte crcHigh = 0xff;
+            byte crcLow = 0xff;
+            byte polyHigh = 160;
+            byte polyLow = 1;
             for (int i = 0; i < len; i++)
             {
-                num2 = (byte) (num2 ^ bytes[i]);
+                crcLow = (byte) (crcLow ^ bytes[i]);
                 for (int j = 0; j < 8; j++)
                 {
-                    byte num6 = num;
-                    byte num7 = num2;
+                    byte oldHigh = crcHigh;
+                    byte oldLow = crcLow;
                     // Shifts the 16-bit register right by one across both bytes. The bit leaving
                     // the high byte enters bit 7 of the low byte.
-                    num = (byte) (num >> 1);
-                    num2 = (byte) (num2 >> 1);
-                    if (((byte) (num6 & 1)) == 1)
+                    crcHigh = (byte) (crcHigh >> 1);
+                    crcLow = (byte) (crcLow >> 1);
+                    if ((oldHigh & 1) == 1)
                     {
-                        num2 = (byte) (num2 | 0x80);
+                        crcLow = (byte) (crcLow | 0x80);
                     }
                     // The test uses the low bit from before the shift, as in the one-register
                     // form.
-                    if (((byte) (num7 & 1)) == 1)
+                    if ((oldLow & 1) == 1)
                     {
-                        num = (byte) (num ^ num3);
-                        num2 = (byte) (num2 ^ num4);
+                        crcHigh = (byte) (crcHigh ^ polyHigh);
+                        crcLow = (byte) (crcLow ^ polyLow);
                     }
                 }
             }
             // Returned high byte first. For 01 03 00 00 00 01, this gives { 0x0A, 0x84 }, so a
             // Modbus frame needs them appended in reverse order.
-            buffer[0] = num;
-            buffer[1] = num2;
+            buffer[0] = crcHigh;
+            buffer[1] = crcLow;
             return buffer;
         }
 

@@ -425,7 +425,7 @@ namespace OBDARIX
                     DGVD.Data = string.Empty;
                     if (System_support_softtype_str == "module")
                     {
-                        ss = BitConverter.ToString(QueueTemp).Replace('-', ' ') + "\r\n";
+                        ReceivedFrameHex = BitConverter.ToString(QueueTemp).Replace('-', ' ') + "\r\n";
                         frm485.Debug_Append_Text();
                     }
                        
@@ -474,14 +474,14 @@ namespace OBDARIX
                                     if (temp < 32768) temp1 = (float)(temp * 0.01);
                                     else temp1 = (float)((temp - 65536) * 0.01);
 
-                                    DGVD.showData = GetFatmat(temp1, 0.01f) ;
+                                    DGVD.showData = GetFormat(temp1, 0.01f) ;
                                     int temp2; 
                                     temp2 = QueueTemp[5] * 256 + QueueTemp[6];
                                     if (temp2 == 65535) temp2 = 0;
                                     float temp3;
                                     if (temp2 < 32768) temp3 = (float)(temp2 * 0.01);
                                     else temp3 = (float)((temp2 - 65536) * 0.01);
-                                    DGVD.showData = DGVD.showData + "," + GetFatmat(temp3, 0.01f) ;
+                                    DGVD.showData = DGVD.showData + "," + GetFormat(temp3, 0.01f) ;
                             }
                         frmcan.Show_CAN_Info(0);
                     }
@@ -617,7 +617,7 @@ namespace OBDARIX
                             // dataTemp holds SupportSensors entries, so dataLen must not exceed
                             // it.
                             dataTemp[i] = temp;
-                            frm485.panel_show.Controls["lblShowValue" + (i + 1).ToString()].Text = GetFatmat(temp, DataX[i]);
+                            frm485.panel_show.Controls["lblShowValue" + (i + 1).ToString()].Text = GetFormat(temp, DataX[i]);
 
                         }
                     }                    
@@ -740,9 +740,9 @@ namespace OBDARIX
                                     { 
                                         System_sensor_baudrate = Convert.ToUInt16((QueueTemp[15 + offset] << 8) + QueueTemp[16 + offset]); 
                                     }
-                                    if (QueueTemp.Length > ShowPointTotal) 
+                                    if (QueueTemp.Length > 18) 
                                     {
-                                        System_sensor_commmode = Convert.ToUInt16((QueueTemp[17 + offset] << 8) + QueueTemp[ShowPointTotal + offset]);
+                                        System_sensor_commmode = Convert.ToUInt16((QueueTemp[17 + offset] << 8) + QueueTemp[18 + offset]);
                                         if (System_sensor_commmode > 2) System_sensor_commmode = 0;
                                     }
                                     if (QueueTemp.Length > 20) 
@@ -914,7 +914,7 @@ namespace OBDARIX
                                 SM.RecvErrorSum = QueueTemp[9];
                                 SM.Baudrate = (uint)(((uint)QueueTemp[10] << 16) + ((uint)QueueTemp[11] << 8) + QueueTemp[12]);
                                 SM.TransferOrderSum = (uint)(((uint)QueueTemp[13] << 24) + ((uint)QueueTemp[14] << 16) + ((uint)QueueTemp[15] << 8) + QueueTemp[16]);
-                                SM.TransferSucessedSum = (uint)(((uint)QueueTemp[17] << 24) + ((uint)QueueTemp[ShowPointTotal] << 16) + ((uint)QueueTemp[19] << 8) + QueueTemp[20]);
+                                SM.TransferSucessedSum = (uint)(((uint)QueueTemp[17] << 24) + ((uint)QueueTemp[18] << 16) + ((uint)QueueTemp[19] << 8) + QueueTemp[20]);
                                 SM.TransferFailedSum = (uint)(((uint)QueueTemp[21] << 24) + ((uint)QueueTemp[22] << 16) + ((uint)QueueTemp[23] << 8) + QueueTemp[24]);
                                 SM.WorkMode = QueueTemp[25];
                                 SM.AutoRetransferEnable = QueueTemp[26];
@@ -927,7 +927,7 @@ namespace OBDARIX
                         ID = (uint)(((uint)QueueTemp[3] << 24) + ((uint)QueueTemp[4] << 16) + ((uint)QueueTemp[5] << 8) + QueueTemp[6]);
                         DLC = (uint)(((uint)QueueTemp[7] << 24) + ((uint)QueueTemp[8] << 16) + ((uint)QueueTemp[9] << 8) + QueueTemp[10]);
                         DataH = (uint)(((uint)QueueTemp[11] << 24) + ((uint)QueueTemp[12] << 16) + ((uint)QueueTemp[13] << 8) + QueueTemp[14]);
-                        DataL = (uint)(((uint)QueueTemp[15] << 24) + ((uint)QueueTemp[16] << 16) + ((uint)QueueTemp[17] << 8) + QueueTemp[ShowPointTotal]);
+                        DataL = (uint)(((uint)QueueTemp[15] << 24) + ((uint)QueueTemp[16] << 16) + ((uint)QueueTemp[17] << 8) + QueueTemp[18]);
                         // Within the 32-bit ID word, bit 2 selects extended or standard and bit 1
                         // selects remote or data. A standard ID is the top 11 bits (ID >> 21), and
                         // an extended ID is the word shifted right by 3.

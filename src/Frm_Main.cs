@@ -24,13 +24,13 @@ namespace OBDARIX  //modbus RTU
         public static int oldWidth2, oldHeight2;//工作区的变化
 
         public static int NowWidth1, NowHeight1;
-        public static int NowdWidth2, NowHeight2;
+        public static int NowWidth2, NowHeight2;
 
         public static string System_version;
         public static string System_pubdate;
         public static int CurrentType = 0;
         public static int MaxRecordNum;
-        public static string ss;
+        public static string ReceivedFrameHex;
         public int ErrorNum = 0;//monitor receive bytes error number
 
         //////预设加载参数
@@ -52,9 +52,6 @@ namespace OBDARIX  //modbus RTU
         public static int System_sensor_commmode = 0;
         public static int System_sensor_commtype = 0;
         public static int System_sensor_uploadtime = 0;
-        /// <summary>
-        /// This is also used as the sensor type id 18 in the name and unit lookups.
-        /// </summary>
         public const int ShowPointTotal = 18; // 常数
 
         public static bool is_serial_listening;
@@ -379,7 +376,7 @@ namespace OBDARIX  //modbus RTU
         /// <param name="data">数值</param>
         /// <param name="divvalue">倍率 1000 - 0.001</param>
         /// <returns>格式化后的字符串</returns>
-        public static string GetFatmat(float data, float divvalue)     //modbus RTU  浮点数格式化小数点后的数值个数
+        public static string GetFormat(float data, float divvalue)     //modbus RTU  浮点数格式化小数点后的数值个数
         {
             // Only these seven divisors, the ones GetDataRate returns, give a string; any other
             // divisor gives an empty string.
@@ -514,7 +511,7 @@ namespace OBDARIX  //modbus RTU
             else if (type_id == 15) rs = "氨    气";
             else if (type_id == 16) rs = "硫 化 氢";
             else if (type_id == 17) rs = "辐 照 度";
-            else if (type_id == ShowPointTotal) rs = "蒸 发 量";
+            else if (type_id == 18) rs = "蒸 发 量";
             else if (type_id == 19) rs = "烟    雾";
             else if (type_id == 20) rs = "大气气呀";
             else if (type_id == 21) rs = "风    向";
@@ -565,7 +562,7 @@ namespace OBDARIX  //modbus RTU
             else if (type_id == 15) rs = "    ppm";
             else if (type_id == 16) rs = "    ppm";
             else if (type_id == 17) rs = "   W/M2";
-            else if (type_id == ShowPointTotal) rs = "     mm";
+            else if (type_id == 18) rs = "     mm";
             else if (type_id == 19) rs = "    ppm";
             else if (type_id == 20) rs = "    kpa";
             else if (type_id == 21) rs = "       ";

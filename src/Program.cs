@@ -121,10 +121,7 @@ namespace OBDARIX
 					case "SM2138L":
 						System_sensor_num_str = "1";
 						System_show_info_str = "1," + Tran("浸水") + Tran("状态") + ",1, ";
-						// The settings count is copied from ShowPointTotal as it stands during
-						// this call rather than fixed here. The list appended below runs to index
-						// 18, so the two agree only when ShowPointTotal is 18.
-						System_set_num = ShowPointTotal;
+						System_set_num = 18;
 						// Entries 11 to 18 are radio settings, all defaulting to 0: channel,
 						// network ID, spreading factor, signal bandwidth, coding rate, transmit
 						// power, data rate and restore-defaults.
@@ -139,13 +136,13 @@ namespace OBDARIX
 					case "SM9130B":
 					case "SM9131B":
 						System_sensor_num_str = "4";
-						// PoionTitle must hold at least two elements, or indexing it throws. If
+						// PointTypeID must hold at least two elements, or indexing it throws. If
 						// either of the first two elements is above zero, both channels take their
 						// names and units from GetTypeName_fromID and GetTypeUnit_fromID. A zero
 						// or negative id in the other slot is then still passed to those lookups.
 						// The fixed voltage labels are used only when both are zero or less.
-						if (PoionTitle[0] > 0 || PoionTitle[1] > 0)
-							System_show_info_str = "1," + GetTypeName_fromID(PoionTitle[0]) + ",100," + GetTypeUnit_fromID(PoionTitle[0]) + ",2," + GetTypeName_fromID(PoionTitle[1]) + ",100," + GetTypeUnit_fromID(PoionTitle[1]) + "," + Tran("电压") + "1,1, ,4," + Tran("电压") + "2,1, ,";
+						if (PointTypeID[0] > 0 || PointTypeID[1] > 0)
+							System_show_info_str = "1," + GetTypeName_fromID(PointTypeID[0]) + ",100," + GetTypeUnit_fromID(PointTypeID[0]) + ",2," + GetTypeName_fromID(PointTypeID[1]) + ",100," + GetTypeUnit_fromID(PointTypeID[1]) + "," + Tran("电压") + "1,1, ,4," + Tran("电压") + "2,1, ,";
 						else
 							System_show_info_str = "1," + Tran("电压") + "1,1000,mV,2," + Tran("电压") + "2,1000,mV,3," + Tran("电压") + "1,1, ,4," + Tran("电压") + "2,1, ,";
 						// Ten header entries plus 11 to 22 give 22.
@@ -157,10 +154,10 @@ namespace OBDARIX
 					case "SM9132B":
 						System_sensor_num_str = "4";
 						// Same rule as for SM9130B: an id above zero in either of the first two
-						// PoionTitle slots switches both channels to looked-up names and units.
+						// PointTypeID slots switches both channels to looked-up names and units.
 						// Otherwise the fixed current labels in mA are used.
-						if (PoionTitle[0] > 0 || PoionTitle[1] > 0)
-							System_show_info_str = "1," + GetTypeName_fromID(PoionTitle[0]) + ",100," + GetTypeUnit_fromID(PoionTitle[0]) + ",2," + GetTypeName_fromID(PoionTitle[1]) + ",100," + GetTypeUnit_fromID(PoionTitle[1]) + "," + Tran("电压") + "1,1, ,4," + Tran("电压") + "2,1, ,";
+						if (PointTypeID[0] > 0 || PointTypeID[1] > 0)
+							System_show_info_str = "1," + GetTypeName_fromID(PointTypeID[0]) + ",100," + GetTypeUnit_fromID(PointTypeID[0]) + ",2," + GetTypeName_fromID(PointTypeID[1]) + ",100," + GetTypeUnit_fromID(PointTypeID[1]) + "," + Tran("电压") + "1,1, ,4," + Tran("电压") + "2,1, ,";
 						else
 							System_show_info_str = "1," + Tran("电流") + "1,100,mA,2," + Tran("电流") + "2,100,mA,3," + Tran("电压") + "1,1, ,4," + Tran("电压") + "2,1, ,";
 						System_set_num = 22;
@@ -1126,9 +1123,7 @@ namespace OBDARIX
 						System_sensor_num_str = "8";
 						System_show_info_str = "1," + Tran("电压") + ",10,V,2," + Tran("电压") + ",10,V,3," + Tran("电压") + ",10,V ,4," + Tran("电压") + ",10,V ,5," + Tran("电压") + ",10,V,6," + Tran("电压") + ",10,V,7," + Tran("电压") + ",10,V,8," + Tran("电压") + ",10,V";
 						System_set_info_str = baseHeader + "11,1" + Tran("校正值") + ",0,12,2" + Tran("校正值") + ",0,13,3" + Tran("校正值") + ",0,14,4" + Tran("校正值") + ",0,15,5" + Tran("校正值") + ",0,16,6" + Tran("校正值") + ",0,17,7" + Tran("校正值") + ",0,18,8" + Tran("校正值") + ",0";
-						// Count taken from ShowPointTotal at call time. The list above ends at
-						// index 18.
-						System_set_num = ShowPointTotal;
+						System_set_num = 18;
 						break;
 					case "SM3681B":
 						System_sensor_num_str = "8";
@@ -1297,9 +1292,7 @@ namespace OBDARIX
 						System_sensor_num_str = "8";
 						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("温度") + ",100u,%Rh,3," + Tran("光照") + ",0.1,LUX,4," + Tran("风速") + ",100,m/s,5," + Tran("风向") + ",100u,°,6," + Tran("雨量") + ",10,mm,7," + Tran("土壤温度") + ",10,℃,8," + Tran("土壤水分") + ",10,%";
 						System_set_info_str = baseHeader + "11," + Tran("温度") + Tran("校正值") + ",0,12," + Tran("温度") + Tran("校正值") + ",0,13," + Tran("光照") + Tran("校正值") + ",0,14," + Tran("风速") + Tran("校正值") + ",0,15," + Tran("风向") + Tran("校正值") + ",0,16," + Tran("雨量") + Tran("校正值") + ",0,17," + Tran("土壤温度") + Tran("校正值") + ",0,18," + Tran("土壤水分") + Tran("校正值") + ",0";
-						// Count taken from ShowPointTotal at call time. The list above ends at
-						// index 18.
-						System_set_num = ShowPointTotal;
+						System_set_num = 18;
 						break;
 					case "SD8860B":
 					case "SD6560B":
@@ -1483,9 +1476,7 @@ namespace OBDARIX
 					case "QR3620B":
 						System_sensor_num_str = "8";
 						System_show_info_str = "1," + Tran("温度") + ",100,℃,2," + Tran("湿度") + ",100,%RH,3," + Tran("温度") + ",100,℃,4," + Tran("湿度") + ",100,%RH,5," + Tran("温度") + ",100,℃,6," + Tran(Tran("湿度")) + ",100,%RH,7," + Tran("温度") + ",100,℃,8," + Tran("湿度") + ",100,%RH, ";
-						// Count taken from ShowPointTotal at call time, as in the module-table
-						// cases that do the same.
-						System_set_num = ShowPointTotal;
+						System_set_num = 18;
 						System_set_info_str = baseHeader + "11," + Tran("温度") + "1" + Tran("校正值") + ",0,12," + Tran("湿度") + "1" + Tran("校正值") + ",0,13," + Tran("温度") + "2" + Tran("校正值") + ",0,14," + Tran("湿度") + "2" + Tran("校正值") + ",0,15," + Tran("温度") + "3" + Tran("校正值") + ",0,16," + Tran("湿度") + "3" + Tran("校正值") + ",0,17," + Tran("温度") + "4" + Tran("校正值") + ",0,18," + Tran("湿度") + "4" + Tran("校正值") + ",0,19," + Tran("温度") + "5" + Tran("校正值") + ",0,20," + Tran("温度") + "5" + Tran("校正值") + ",0,21," + Tran("温度") + "6" + Tran("校正值") + ",0,22," + Tran("温度") + "6" + Tran("校正值") + ",0,23," + Tran("温度") + "7" + Tran("校正值") + ",0,24," + Tran("温度") + "7" + Tran("校正值") + ",0,25," + Tran("温度") + "8" + Tran("校正值") + ",0,26," + Tran("温度") + "8" + Tran("校正值") + ",0,27," + Tran("温度") + "9" + Tran("校正值") + ",0,28," + Tran("温度") + "9" + Tran("校正值") + ",0,29," + Tran("温度") + "10" + Tran("校正值") + ",0,30," + Tran("温度") + "10" + Tran("校正值") + ",0,31," + Tran("温度") + "11" + Tran("校正值") + ",0,32," + Tran("温度") + "11" + Tran("校正值") + ",0,";
 						System_set_info_str = System_set_info_str + "33," + Tran("温度") + "12" + Tran("校正值") + ",0,34," + Tran("温度") + "12" + Tran("校正值") + ",0,35," + Tran("温度") + "13" + Tran("校正值") + ",0,36," + Tran("温度") + "13" + Tran("校正值") + ",0,37," + Tran("温度") + "14" + Tran("校正值") + ",0,38," + Tran("温度") + "14" + Tran("校正值") + ",0,39," + Tran("温度") + "15" + Tran("校正值") + ",0,40," + Tran("温度") + "15" + Tran("校正值") + ",0,41," + Tran("温度") + "16" + Tran("校正值") + ",0,42," + Tran("温度") + "16" + Tran("校正值") + ",0";
 						break;

@@ -19,14 +19,14 @@ namespace OBDARIX.Tests
         [Fact]
         public void ScaleTextGivesTheDivisorAndTheDecimals()
         {
-            Assert.Equal("23.46", Frm_Main.GetFatmat(23.456f, Frm_Main.GetDataRate("100")));
-            Assert.Equal("-0.5", Frm_Main.GetFatmat(-0.5f, Frm_Main.GetDataRate("10u")));
-            Assert.Equal("7", Frm_Main.GetFatmat(7f, Frm_Main.GetDataRate("1")));
-            Assert.Equal("1.235", Frm_Main.GetFatmat(1.2345f, Frm_Main.GetDataRate("1000")));
+            Assert.Equal("23.46", Frm_Main.GetFormat(23.456f, Frm_Main.GetDataRate("100")));
+            Assert.Equal("-0.5", Frm_Main.GetFormat(-0.5f, Frm_Main.GetDataRate("10u")));
+            Assert.Equal("7", Frm_Main.GetFormat(7f, Frm_Main.GetDataRate("1")));
+            Assert.Equal("1.235", Frm_Main.GetFormat(1.2345f, Frm_Main.GetDataRate("1000")));
             // Unknown text keeps two decimals; a divisor above 1 rounds to a whole number.
-            Assert.Equal("3.10", Frm_Main.GetFatmat(3.1f, Frm_Main.GetDataRate("x")));
-            Assert.Equal("124", Frm_Main.GetFatmat(123.6f, Frm_Main.GetDataRate("0.1")));
-            Assert.Equal("5", Frm_Main.GetFatmat(5f, Frm_Main.GetDataRate("0.001")));
+            Assert.Equal("3.10", Frm_Main.GetFormat(3.1f, Frm_Main.GetDataRate("x")));
+            Assert.Equal("124", Frm_Main.GetFormat(123.6f, Frm_Main.GetDataRate("0.1")));
+            Assert.Equal("5", Frm_Main.GetFormat(5f, Frm_Main.GetDataRate("0.001")));
         }
     }
 }

@@ -232,7 +232,7 @@ namespace OBDARIX.Tests
                 Click(p, "btn_Sel_TypeiD");
                 Assert.Equal("7", Texts(p, "txt_setData17"));
                 // Sensor 11's type id goes to its own slot, not also to sensor 1's.
-                Assert.Equal("0|7", p.Ui(() => Frm_Main.PoionTitle[0] + "|" + Frm_Main.PoionTitle[10]));
+                Assert.Equal("0|7", p.Ui(() => Frm_Main.PointTypeID[0] + "|" + Frm_Main.PointTypeID[10]));
             }
         }
 
