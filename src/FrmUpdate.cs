@@ -21,7 +21,7 @@ namespace OBDARIX
         private System.ComponentModel.Container components = null;
         private int availableUpdate = 0;
         private bool isRun = false;
-        private string Updat1AppExe = "";
+        private string updateAppExe = "";
 
         #region 主程序
         public FrmUpdate()
@@ -140,11 +140,10 @@ namespace OBDARIX
             AppUpdater updater = new AppUpdater();
             updater.UpdaterUrl = updateUrl + "UpdateList.xml";
             #region 升级应用程序
-            string s = updater.UpdaterUrl;
             Hashtable files_ht = new Hashtable();
             try
             {
-                availableUpdate = updater.CheckForUpdate(s, LocalXmlFile, out files_ht);
+                availableUpdate = updater.CheckForUpdate(updater.UpdaterUrl, LocalXmlFile, out files_ht);
             }
             catch (System.Net.WebException)
             {
@@ -155,7 +154,7 @@ namespace OBDARIX
             if (availableUpdate > 0)
             {
                 string LocalBkDir = System.Environment.CurrentDirectory + "\\";
-                Updat1AppExe = "rv1000.exe";
+                updateAppExe = "rv1000.exe";
 
                 updater.UpdaterUrl = updateUrl + "/RV1000升级程序.exe";
 

@@ -138,9 +138,9 @@ namespace OBDARIX {
                 {
                     MessageBox.Show("Error xxx: Please open the corresponding serial port", "Prompt");
                 }
-                return (byte)0;
+                return 0;
             }
-            return (byte)1;
+            return 1;
         }
         /// <summary>
         /// The button's Tag holds the filter index, and its partner cancel button is found by name,
@@ -151,7 +151,7 @@ namespace OBDARIX {
         {
             System.Windows.Forms.Button settingsbutton = (System.Windows.Forms.Button)sender;
             byte Tagindex = Convert.ToByte(settingsbutton.Tag);
-            System.Windows.Forms.Button Cancebutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_CancelFilter" + Tagindex] as System.Windows.Forms.Button;
+            System.Windows.Forms.Button Cancebutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_CancelFilter" + Tagindex];
             if (SingleFilterSet_SubFunction(Tagindex) == 1)
             {
                 settingsbutton.BackColor = Color.LightSkyBlue;
@@ -187,9 +187,9 @@ namespace OBDARIX {
                 {
                     MessageBox.Show("Error xxx: Please open the corresponding serial port", "Prompt");
                 }
-                return (byte)0;
+                return 0;
             }
-            return (byte)1;
+            return 1;
         }
         /// <summary>
         /// This mirrors SingleFilterSet: Tag is the index, and the set button is found as
@@ -199,7 +199,7 @@ namespace OBDARIX {
         {
             System.Windows.Forms.Button CancelButton = (System.Windows.Forms.Button)sender;
             byte TagIndex = Convert.ToByte(CancelButton.Tag);
-            System.Windows.Forms.Button settingsbutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_SetFilter" + TagIndex] as System.Windows.Forms.Button;
+            System.Windows.Forms.Button settingsbutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_SetFilter" + TagIndex];
             if (SingleFilterCancel_SubFunction(TagIndex) == 1)
             {
                 CancelButton.BackColor = Color.LightSkyBlue;
@@ -231,8 +231,8 @@ namespace OBDARIX {
                         {
                             break;
                         }
-                        System.Windows.Forms.Button settingsbutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_SetFilter" + i] as System.Windows.Forms.Button;
-                        System.Windows.Forms.Button Cancebutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_CancelFilter" + i] as System.Windows.Forms.Button;
+                        System.Windows.Forms.Button settingsbutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_SetFilter" + i];
+                        System.Windows.Forms.Button Cancebutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_CancelFilter" + i];
                         Cancebutton.BackColor = Color.LightSkyBlue;
                         settingsbutton.BackColor = Color.Transparent;
                     }
@@ -246,8 +246,8 @@ namespace OBDARIX {
                         {
                             break;
                         }
-                        System.Windows.Forms.Button settingsbutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_SetFilter" + i] as System.Windows.Forms.Button;
-                        System.Windows.Forms.Button Cancebutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_CancelFilter" + i] as System.Windows.Forms.Button;
+                        System.Windows.Forms.Button settingsbutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_SetFilter" + i];
+                        System.Windows.Forms.Button Cancebutton = (System.Windows.Forms.Button)Txt_filteid.Controls["Btn_CancelFilter" + i];
                         settingsbutton.BackColor = Color.LightSkyBlue;
                         Cancebutton.BackColor = Color.Transparent;
                     }
@@ -514,14 +514,14 @@ namespace OBDARIX {
             // System_Point[88]; the key number is one higher than the index.
             for (byte j = 0; j < 89; j++)
             {
-                string returnString = "hardware_Sys_Title" + (j + 1).ToString();
+                string keyName = "hardware_Sys_Title" + (j + 1).ToString();
                 SysPoint_read = new StringBuilder(255);
                 // Any text placed in the buffer beforehand is replaced by GetPrivateProfileString,
                 // so a missing key leaves an empty string, not the key name.
-                SysPoint_read = new StringBuilder(255).Append(returnString);
+                SysPoint_read = new StringBuilder(255).Append(keyName);
                 Title_Str = "Sys_Title" + j;
                 Sys_Point[j] = new StringBuilder().Append(Title_Str);
-                GetPrivateProfileString("hardware", returnString, "", SysPoint_read, 255, this.IniFile);
+                GetPrivateProfileString("hardware", keyName, "", SysPoint_read, 255, this.IniFile);
                 if (SysPoint_read != null)
                 {
                     System_Point[j] = SysPoint_read.ToString();
@@ -870,9 +870,9 @@ namespace OBDARIX {
             // System_Point[88], the ones LoadCFG reads.
             for (byte j = 0; j < 89; j++)
             {
-                string returnString = "hardware_Sys_Title" + (j + 1).ToString();
+                string keyName = "hardware_Sys_Title" + (j + 1).ToString();
                 StringBuilder SysPoint_read = new StringBuilder(255);
-                WritePrivateProfileString("hardware", returnString, System_Point[j], this.IniFile);
+                WritePrivateProfileString("hardware", keyName, System_Point[j], this.IniFile);
             }
             // Deleting after the writes means the next start finds no file and LoadCFG falls back
             // to its built-in defaults.

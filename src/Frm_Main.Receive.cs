@@ -106,8 +106,7 @@ namespace OBDARIX
                 FileStream f1 = new FileStream(path+txtPath, FileMode.Create,
                 FileAccess.Write);
                 StreamWriter sw = new StreamWriter(f1);
-                long length = f1.Length;
-                f1.Seek(length, SeekOrigin.End);
+                f1.Seek(f1.Length, SeekOrigin.End);
                 sw.WriteLine(str);
                 sw.WriteLine(RecData);
                 sw.Close();
@@ -118,10 +117,9 @@ namespace OBDARIX
                 FileStream f2 = new FileStream(path + txtPath, FileMode.Open,
                 FileAccess.Write);
                 StreamWriter sw = new StreamWriter(f2);
-                long length = f2.Length;
                 // The file was opened with FileMode.Open, so seeking to its length makes this
                 // write an append.
-                f2.Seek(length, SeekOrigin.Begin);
+                f2.Seek(f2.Length, SeekOrigin.Begin);
                 sw.WriteLine(RecData);
                 sw.Close();
                 f2.Close();
@@ -324,21 +322,20 @@ namespace OBDARIX
             i = RecData.IndexOf("application/json");
             if (i >= 0)
             {
-                string SendStr = RecData;
                 // The line is split on commas with empty fields dropped. Field 2 gives the product
                 // name once the path text around it is removed, field 3 is the hex-encoded secret,
                 // and field 5 is the hex-encoded data. At least six fields are needed.
-                string[] BigrarySplit = SendStr.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
-                if (BigrarySplit.Length > 5)
+                string[] fields = RecData.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                if (fields.Length > 5)
                 {
-                    string outstr1 = BigrarySplit[2];
+                    string outstr1 = fields[2];
                     outstr1 = outstr1.Replace(@"""/device/", "");
                     outstr1 = outstr1.Replace(@"/api.php""", "");
                     frm485.txt_Net_ProductName.Text = outstr1;
-                    string outstr2 = BigrarySplit[3];
+                    string outstr2 = fields[3];
                     frm485.txt_Net_ProductSecret.Text = HexToString(outstr2);
 
-                    string outstr3 = BigrarySplit[5];
+                    string outstr3 = fields[5];
                     frm485.txt_Net_upData.Text = HexToString(outstr3);
                 }
 
@@ -581,12 +578,12 @@ namespace OBDARIX
                                         if (i < SupportSensors) temp *= DataX[i];
                                     }
                                 //适应VB的浮点数据排列
-                                byte[] xx = new byte[4];
-                                xx[0]=QueueTemp[6 + i * 4];
-                                xx[1] = QueueTemp[5 + i * 4];
-                                xx[2] = QueueTemp[4 + i * 4];
-                                xx[3] = QueueTemp[3 + i * 4];
-                                temp = BitConverter.ToSingle(xx, 0);
+                                byte[] floatBytes = new byte[4];
+                                floatBytes[0]=QueueTemp[6 + i * 4];
+                                floatBytes[1] = QueueTemp[5 + i * 4];
+                                floatBytes[2] = QueueTemp[4 + i * 4];
+                                floatBytes[3] = QueueTemp[3 + i * 4];
+                                temp = BitConverter.ToSingle(floatBytes, 0);
                             }
                             else
                             {
@@ -639,8 +636,7 @@ namespace OBDARIX
                                         ushort tempx = Convert.ToUInt16((QueueTemp[3] << 8) + QueueTemp[4]);
                                         string temp1 = labelX.Text;
                                         int temp2;
-                                        bool isExits = temp1.Contains("校正");
-                                        if(isExits)
+                                        if(temp1.Contains("校正"))
                                         {
                                             // Boxes whose label contains 校正 (or 低值 for the batch
                                             // panel) show the value as signed, for example 65526
@@ -663,8 +659,7 @@ namespace OBDARIX
                                         ushort tempx = Convert.ToUInt16((QueueTemp[3] << 8) + QueueTemp[4]);
                                         string temp1 = labelX.Text;
                                         int temp2;
-                                        bool isExits = temp1.Contains("校正") || temp1.Contains("低值");
-                                        if(isExits)
+                                        if(temp1.Contains("校正") || temp1.Contains("低值"))
                                         {
                                             if (tempx >= 32768)
                                             {
@@ -689,7 +684,7 @@ namespace OBDARIX
                                 if (ActionID == 10 && RTU.StartAddrL == 97)
                                 {
                                     int offset=0;
-                                    ushort tempX = 0;
+                                    ushort typeCode = 0;
                                     if(QueueTemp.Length>4) 
                                     {
                                         System_support_ver_str = Convert.ToUInt16((QueueTemp[3 + offset] << 8) + QueueTemp[4 + offset]).ToString();
@@ -710,9 +705,9 @@ namespace OBDARIX
                                     }
                                     if (QueueTemp.Length > 10) 
                                     {
-                                        tempX = Convert.ToUInt16((QueueTemp[9 + offset] << 8) + QueueTemp[10 + offset]);
-                                        if (tempX < 100 || tempX >50000) tempX = 1810;
-                                        System_support_typecode_str = tempX.ToString();
+                                        typeCode = Convert.ToUInt16((QueueTemp[9 + offset] << 8) + QueueTemp[10 + offset]);
+                                        if (typeCode < 100 || typeCode >50000) typeCode = 1810;
+                                        System_support_typecode_str = typeCode.ToString();
                                         System_support_type_str = System_support_typecode_str;
                                         
                                         // The product type string is built from the front code,
@@ -759,7 +754,7 @@ namespace OBDARIX
                                     ActionID = 0;
                                     // Type codes from 1000 to 29999 switch the UI to that product.
                                     // Other values only update the text shown.
-                                    if (tempX < 30000 && tempX >999)
+                                    if (typeCode < 30000 && typeCode >999)
                                     {
                                         SelectType(CurrentProductType);
                                         SetSensorState();
@@ -808,8 +803,7 @@ namespace OBDARIX
                                             ushort tempx = Convert.ToUInt16((QueueTemp[3 +i*2] << 8) + QueueTemp[4 + i * 2]);
                                             string temp1 = labelX.Text;
                                             int temp2;
-                                            bool isExits = temp1.Contains("校正");
-                                            if (isExits)
+                                            if (temp1.Contains("校正"))
                                             {
                                                 if (tempx >= 32768)
                                                 {
@@ -872,7 +866,7 @@ namespace OBDARIX
                 // code. The front and back codes are fixed at 1 and 4.
                 if (QueueTemp[1] == 0x25 && QueueTemp[2] == 0 && QueueTemp[0]<250)
                 {
-                    ushort tempX = 0;
+                    ushort typeCode = 0;
                     searchBack = 4;
                     System_support_typeback_str = searchBack.ToString();
                     searchID = 1;
@@ -882,15 +876,15 @@ namespace OBDARIX
                     System_sensor_address_str = System_sensor_address.ToString();
                     if (System_sensor_address > 255 || System_sensor_address < 1) System_sensor_address = 1;
 
-                    tempX = Convert.ToUInt16((QueueTemp[6] << 8) + QueueTemp[7]);
-                    if (tempX < 100 || tempX > 50000) tempX = 1810;
-                    System_support_typecode_str = tempX.ToString();
+                    typeCode = Convert.ToUInt16((QueueTemp[6] << 8) + QueueTemp[7]);
+                    if (typeCode < 100 || typeCode > 50000) typeCode = 1810;
+                    System_support_typecode_str = typeCode.ToString();
                     System_support_type_str = System_support_typecode_str;
                     CurrentProductType = GetTypeFront(System_support_typefront_str) + System_support_type_str + GetSonType(System_support_typeback_str);
                     ComboBox_type.Text = CurrentProductType;
                     System_sensor_baudrate = QueueTemp[4];
                     ActionID = 0;
-                    if (tempX < 30000 && tempX > 999)
+                    if (typeCode < 30000 && typeCode > 999)
                     {
                         SelectType(CurrentProductType);
                         SetSensorState();
@@ -912,22 +906,22 @@ namespace OBDARIX
                                 SM.LastErrorCode = QueueTemp[7];
                                 SM.TransferErrorSum = QueueTemp[8];
                                 SM.RecvErrorSum = QueueTemp[9];
-                                SM.Baudrate = (uint)(((uint)QueueTemp[10] << 16) + ((uint)QueueTemp[11] << 8) + QueueTemp[12]);
-                                SM.TransferOrderSum = (uint)(((uint)QueueTemp[13] << 24) + ((uint)QueueTemp[14] << 16) + ((uint)QueueTemp[15] << 8) + QueueTemp[16]);
-                                SM.TransferSucessedSum = (uint)(((uint)QueueTemp[17] << 24) + ((uint)QueueTemp[18] << 16) + ((uint)QueueTemp[19] << 8) + QueueTemp[20]);
-                                SM.TransferFailedSum = (uint)(((uint)QueueTemp[21] << 24) + ((uint)QueueTemp[22] << 16) + ((uint)QueueTemp[23] << 8) + QueueTemp[24]);
+                                SM.Baudrate = ((uint)QueueTemp[10] << 16) + ((uint)QueueTemp[11] << 8) + QueueTemp[12];
+                                SM.TransferOrderSum = ((uint)QueueTemp[13] << 24) + ((uint)QueueTemp[14] << 16) + ((uint)QueueTemp[15] << 8) + QueueTemp[16];
+                                SM.TransferSucessedSum = ((uint)QueueTemp[17] << 24) + ((uint)QueueTemp[18] << 16) + ((uint)QueueTemp[19] << 8) + QueueTemp[20];
+                                SM.TransferFailedSum = ((uint)QueueTemp[21] << 24) + ((uint)QueueTemp[22] << 16) + ((uint)QueueTemp[23] << 8) + QueueTemp[24];
                                 SM.WorkMode = QueueTemp[25];
                                 SM.AutoRetransferEnable = QueueTemp[26];
                                 break;
                         case 0x02:      //返回数据反馈帧
-                                SM.RecvSucessedSum = (uint)(((uint)QueueTemp[3] << 24) + ((uint)QueueTemp[4] << 16) + ((uint)QueueTemp[5] << 8) + QueueTemp[6]);
+                                SM.RecvSucessedSum = ((uint)QueueTemp[3] << 24) + ((uint)QueueTemp[4] << 16) + ((uint)QueueTemp[5] << 8) + QueueTemp[6];
                                 break;
                         case 0x03:      //返回接收到的报文
                         uint ID, DLC, DataL, DataH;
-                        ID = (uint)(((uint)QueueTemp[3] << 24) + ((uint)QueueTemp[4] << 16) + ((uint)QueueTemp[5] << 8) + QueueTemp[6]);
-                        DLC = (uint)(((uint)QueueTemp[7] << 24) + ((uint)QueueTemp[8] << 16) + ((uint)QueueTemp[9] << 8) + QueueTemp[10]);
-                        DataH = (uint)(((uint)QueueTemp[11] << 24) + ((uint)QueueTemp[12] << 16) + ((uint)QueueTemp[13] << 8) + QueueTemp[14]);
-                        DataL = (uint)(((uint)QueueTemp[15] << 24) + ((uint)QueueTemp[16] << 16) + ((uint)QueueTemp[17] << 8) + QueueTemp[18]);
+                        ID = ((uint)QueueTemp[3] << 24) + ((uint)QueueTemp[4] << 16) + ((uint)QueueTemp[5] << 8) + QueueTemp[6];
+                        DLC = ((uint)QueueTemp[7] << 24) + ((uint)QueueTemp[8] << 16) + ((uint)QueueTemp[9] << 8) + QueueTemp[10];
+                        DataH = ((uint)QueueTemp[11] << 24) + ((uint)QueueTemp[12] << 16) + ((uint)QueueTemp[13] << 8) + QueueTemp[14];
+                        DataL = ((uint)QueueTemp[15] << 24) + ((uint)QueueTemp[16] << 16) + ((uint)QueueTemp[17] << 8) + QueueTemp[18];
                         // Within the 32-bit ID word, bit 2 selects extended or standard and bit 1
                         // selects remote or data. A standard ID is the top 11 bits (ID >> 21), and
                         // an extended ID is the word shifted right by 3.
