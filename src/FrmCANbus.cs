@@ -139,7 +139,7 @@ namespace OBDARIX
             tmr_MainSend.Enabled = false;
         }
         //定时扫描CAN总线上的传感器
-        public void Circle_Run(int s)
+        public void Circle_Run(int intervalMs)
         {
             WriteOrRead = 1;                 //1写数据，2，读数据
             // Node IDs above 249 wrap back to 1, since 250 and 251 are used by the scan and rate
@@ -156,21 +156,21 @@ namespace OBDARIX
             // hex. For example, frame ID 1 with 4 sensors gives "01 03 00 00 00 04".
             txtSetShowCommand.Text = (Frm_Main.Can_FrameID.ToString("X").PadLeft(2, '0') + " 03 00 00 00 " + Frm_Main.System_sensor_num.ToString("X").PadLeft(2, '0'));
             Frm_Main.OnlyOnceCircle = 0;                    //开机周期读
-            s = Convert.ToInt32(txb_SendCycleTime.Text.Substring(0, txb_SendCycleTime.Text.Length), 10);
-            if (s < 10)
+            intervalMs = Convert.ToInt32(txb_SendCycleTime.Text.Substring(0, txb_SendCycleTime.Text.Length), 10);
+            if (intervalMs < 10)
             {
                 if (Frm_Main.Language_id == 1)
                 {
-                    MessageBox.Show("错误xxx:文本框 " + s.ToString() + " 输入的时间不能小于10ms", "提示");
+                    MessageBox.Show("错误xxx:文本框 " + intervalMs.ToString() + " 输入的时间不能小于10ms", "提示");
                 }
                 if (Frm_Main.Language_id == 2)
                 {
-                    MessageBox.Show("Error xxx: text box" + s.ToString() + "The input time cannot be less than 10ms", "Prompt");
+                    MessageBox.Show("Error xxx: text box" + intervalMs.ToString() + "The input time cannot be less than 10ms", "Prompt");
                 }
             }
             else
             {
-                tmr_MainSend.Interval = s;
+                tmr_MainSend.Interval = intervalMs;
                 Frm_Main.ActionID = 0;                  //ActionID = 0,周期的通信操作；ActionID = 1,单次执行。
                 tmr_MainSend.Enabled = this.Enabled;
                 DGVD.Index = 1;
@@ -324,24 +324,24 @@ namespace OBDARIX
         /// </summary>
         public void btn_SendCircle_Click(object sender, EventArgs e)
         {
-            int tt = 0;
+            int intervalMs = 0;
             WriteOrRead = 1;                 //1写数据，2，读数据
             Frm_Main.OnlyOnceCircle = 0;                    //开机周期读
-            tt = Convert.ToInt32(txb_SendCycleTime.Text.Substring(0, txb_SendCycleTime.Text.Length), 10);
-            if (tt < 10)
+            intervalMs = Convert.ToInt32(txb_SendCycleTime.Text.Substring(0, txb_SendCycleTime.Text.Length), 10);
+            if (intervalMs < 10)
             {
                 if (Frm_Main.Language_id == 1)
                 {
-                    MessageBox.Show("错误xxx:文本框 " + tt.ToString() + " 输入的时间不能小于10ms", "提示");
+                    MessageBox.Show("错误xxx:文本框 " + intervalMs.ToString() + " 输入的时间不能小于10ms", "提示");
                 }
                 if (Frm_Main.Language_id == 2)
                 {
-                    MessageBox.Show("Error xxx: text box" + tt.ToString() + "The input time cannot be less than 10ms", "Prompt");
+                    MessageBox.Show("Error xxx: text box" + intervalMs.ToString() + "The input time cannot be less than 10ms", "Prompt");
                 }
             }
             else
             {
-                tmr_MainSend.Interval = tt;
+                tmr_MainSend.Interval = intervalMs;
                 Frm_Main.ActionID = 0;                  //ActionID = 0,周期的通信操作；ActionID = 1,单次执行。
                 tmr_MainSend.Enabled = this.Enabled;
                 DGVD.Index = 1;
@@ -696,11 +696,11 @@ namespace OBDARIX
                 }));
                 cob_base_rate.Items.Clear();
                 com_ObjRate.Items.Clear();
-                int NewValue, bytes;
+                int rateNumber, productCount;
                 int newId;
                 string[] ss;
                 string sn;
-                string[] tempssp;
+                string[] showInfoFields;
 
                 for (Byte i = 0; i < CAN_baudrate.Length; i++)        // 速率改为，读串口速率。
                 {
@@ -736,8 +736,8 @@ namespace OBDARIX
                 // index 7, which is "250" in CAN_baudrate.
                 if (Frm_Main.System_com_baudrate_str == "") Frm_Main.System_com_baudrate_str = "8";      //速度改为前面界面选的那个值
 
-                NewValue = int.Parse(Frm_Main.System_com_baudrate_str);
-                if (NewValue > 0) Frm_Main.Can_BuadRateIndex = NewValue - 1;    //速率改为，从配置表中读取
+                rateNumber = int.Parse(Frm_Main.System_com_baudrate_str);
+                if (rateNumber > 0) Frm_Main.Can_BuadRateIndex = rateNumber - 1;    //速率改为，从配置表中读取
                 cob_base_rate.SelectedIndex = Frm_Main.Can_BuadRateIndex;       //速率改为，从配置表中读取
                 cob_base_rate.SelectedIndex = Frm_Main.Can_BuadRateIndex;
 
@@ -749,7 +749,7 @@ namespace OBDARIX
                 if (Frm_Main.System_sensor_baudrate > Frm_Main.CAN_baudrate.Length) Frm_Main.System_sensor_baudrate = 8;
                 com_ObjRate.SelectedIndex = Frm_Main.System_sensor_baudrate - 1;
 
-                bytes = Frm_Main.ProductLib_module_midavel.Length;
+                productCount = Frm_Main.ProductLib_module_midavel.Length;
 
                 Array.Sort(Frm_Main.ProductLib_module_midavel);
                 txt_CANfilter_id.Text = "00 00 00 01";
@@ -764,8 +764,8 @@ namespace OBDARIX
                 ss = Frm_Main.System_show_info_str.Split(',');
                 sn = Frm_Main.System_sensor_num_str;
 
-                tempssp = Frm_Main.System_show_info_str.Split(',');         //获取温度标题信息
-                if ((tempssp.Length / 4) < Frm_Main.System_sensor_num) Frm_Main.System_sensor_num = (tempssp.Length / 4);      //用来判断温度标题有多少个值号的。
+                showInfoFields = Frm_Main.System_show_info_str.Split(',');         //获取温度标题信息
+                if ((showInfoFields.Length / 4) < Frm_Main.System_sensor_num) Frm_Main.System_sensor_num = (showInfoFields.Length / 4);      //用来判断温度标题有多少个值号的。
                 Frm_Main.System_sensor_num = Math.Min(int.Parse(sn), Frm_Main.System_sensor_num);
 
                 this.BeginInvoke((Action)(() =>
@@ -886,34 +886,32 @@ namespace OBDARIX
         {
             byte[] RTU_NewArray = new byte[2];              //RTU的CRC计算结果
 
-            string CANback;
-            string[] CSV;
-            int A;
+            string[] tokens;
+            int tokenCount;
             if (command_if_Modbus == 0)
             {
                 if (txtSetShowCommand.Text == "")
                 {
                     txtSetShowCommand.Text = "01 03 00 00 00 02";
                 }
-                CANback = txtSetShowCommand.Text;
-                CSV = CANback.Split(' ');
-                A = CSV.Length;
+                tokens = txtSetShowCommand.Text.Split(' ');
+                tokenCount = tokens.Length;
                 // Up to 9 space-separated tokens are accepted. Eight bytes followed by a trailing
                 // space split into 9 tokens, and the empty ninth one is dropped. Fewer tokens
                 // leave the tail zero-filled, so "01 03 00 00 00 02" is sent as 01 03 00 00 00 02
                 // 00 00. With 10 or more tokens the array is not touched, and the previously built
                 // frame is sent again.
-                if(A <= 9)
+                if(tokenCount <= 9)
                 {
-                    if(A == 9)A = 8;
-                    for (int i = 0; i < A; i++)        //ChannelByteLength
+                    if(tokenCount == 9)tokenCount = 8;
+                    for (int i = 0; i < tokenCount; i++)        //ChannelByteLength
                     {
                         // Each token must be valid hex no larger than FF. Otherwise int.Parse or
                         // Convert.ToByte throws.
-                        int x = int.Parse(CSV[i], System.Globalization.NumberStyles.HexNumber);
+                        int x = int.Parse(tokens[i], System.Globalization.NumberStyles.HexNumber);
                         RTU_FunctionRead_Array[i] = Convert.ToByte(x);
                     }
-                    for (int i = A; i < 8; i++)        //ChannelByteLength
+                    for (int i = tokenCount; i < 8; i++)        //ChannelByteLength
                     {
                         RTU_FunctionRead_Array[i] = 0;
                     }
@@ -994,7 +992,7 @@ namespace OBDARIX
             Control.CheckForIllegalCrossThreadCalls = false;        //跨线程访问UI
             if (check_timerSend.Checked)        //定时发送
             {
-                int Tt = 0;
+                int intervalMs = 0;
                 WriteOrRead = 1;                 //1写数据，2，读数据
                 
                 #region 清空数据
@@ -1007,21 +1005,21 @@ namespace OBDARIX
                 Frm_Main.OnlyOnceCircle = 0;                    //开机周期读
                 // The interval must be a base-10 integer of at least 10 ms. Smaller values only
                 // show a message, and text that is not a number makes Convert throw.
-                Tt = Convert.ToInt32(txb_SendCycleTime.Text.Substring(0, txb_SendCycleTime.Text.Length), 10);
-                if (Tt < 10)
+                intervalMs = Convert.ToInt32(txb_SendCycleTime.Text.Substring(0, txb_SendCycleTime.Text.Length), 10);
+                if (intervalMs < 10)
                 {
                     if (Frm_Main.Language_id == 1)
                     {
-                        MessageBox.Show("错误xxx:文本框 " + Tt.ToString() + " 输入的时间不能小于10ms", "提示");
+                        MessageBox.Show("错误xxx:文本框 " + intervalMs.ToString() + " 输入的时间不能小于10ms", "提示");
                     }
                     if (Frm_Main.Language_id == 2)
                     {
-                        MessageBox.Show("Error xxx: text box" + Tt.ToString() + "The input time cannot be less than 10ms", "Prompt");
+                        MessageBox.Show("Error xxx: text box" + intervalMs.ToString() + "The input time cannot be less than 10ms", "Prompt");
                     }
                 }
                 else
                 {
-                    tmr_MainSend.Interval = Tt;
+                    tmr_MainSend.Interval = intervalMs;
                     Frm_Main.ActionID = 0;                  //ActionID = 0,周期的通信操作；ActionID = 1,单次执行。
                     // The timer runs only while the form itself is enabled.
                     tmr_MainSend.Enabled = this.Enabled;
@@ -1074,10 +1072,10 @@ namespace OBDARIX
             // is sent.
             if (Frm_Main.System_support_typeback_str == "C")           //增加CAN 速度
             {
-                Byte num = Convert.ToByte(cob_base_rate.SelectedIndex + 1);
-                if (num < 0x10 && num > 0)
+                Byte rateNumber = Convert.ToByte(cob_base_rate.SelectedIndex + 1);
+                if (rateNumber < 0x10 && rateNumber > 0)
                 {
-                    RTU_NewArray = System.BitConverter.GetBytes((Int16)num);
+                    RTU_NewArray = System.BitConverter.GetBytes((Int16)rateNumber);
                     RTU_New[9] = 0;
                     RTU_New[10] = RTU_NewArray[0];
                 }
@@ -1099,7 +1097,7 @@ namespace OBDARIX
             RTU_New[7 + ByteNumbers] = RTU_NewArray[1];
             RTU_New[8 + ByteNumbers] = RTU_NewArray[0];
 
-            Byte a = (Byte)(ByteNumbers + 9);                 //合包后数位      
+            Byte frameLength = (Byte)(ByteNumbers + 9);                 //合包后数位      
 
             if (!Frm_Main.frmMain.SerialPort1.IsOpen)       //判断串口是否已经打开
             {
@@ -1144,7 +1142,7 @@ namespace OBDARIX
 
 
             DGVD.FrameID = RTU_New[0];
-            DGVD.DataLength = a;
+            DGVD.DataLength = frameLength;
             DGVD.Data = string.Empty;
             // The hex dump is filled only when DataType equals the string that was just assigned
             // for the current language. Any other combination shows "--".
@@ -1152,7 +1150,7 @@ namespace OBDARIX
             {
                 if (DGVD.DataType == "指令帧")
                 {
-                    for (Byte i = 0; i < a; i++)        //ChannelByteLength
+                    for (Byte i = 0; i < frameLength; i++)        //ChannelByteLength
                     {
                         DGVD.Data = DGVD.Data + RTU_New[i].ToString("X").PadLeft(2, '0') + " ";
                     }
@@ -1166,7 +1164,7 @@ namespace OBDARIX
             {
                 if (DGVD.DataType == "Command Frame")
                 {
-                    for (Byte i = 0; i < a; i++)        //ChannelByteLength
+                    for (Byte i = 0; i < frameLength; i++)        //ChannelByteLength
                     {
                         DGVD.Data = DGVD.Data + RTU_New[i].ToString("X").PadLeft(2, '0') + " ";
                     }
@@ -1245,7 +1243,7 @@ namespace OBDARIX
                 if (WriteOrRead == 1) { Can_sendMessage(); }
                 // WriteOrRead 2 is set only by btn_SetRate_Click. In that case the tick goes
                 // through btn_sysSet1_Click, passing the timer as sender. Its Tag conversion
-                // fails, Tagg stays 0, and no frame is sent from there.
+                // fails, tag stays 0, and no frame is sent from there.
                 if (WriteOrRead == 2) { btn_sysSet1_Click(sender, e); }                 //波特率改为会造成通讯连续性中断，所以通讯停止
                 tmr_MainSend.Enabled = false;
                 Frm_Main.CurrentTagIndex = 1;
@@ -1420,40 +1418,40 @@ namespace OBDARIX
         /// </summary>
         private void btn_Send1_Click(object sender, EventArgs e) {
             Frm_Main.ActionID = 0;
-            ushort w;
+            ushort registerAddress;
 
             if (Frm_Main.ActionID == 1)             //等于1单次发送
             {
             }
             else
             {
-                Byte Tagg = 0;
+                Byte tag = 0;
                 try
                 {
                     //如果按钮类型为多种控件，需要强制转换一下
-                    Button button1 = (Button)sender;
-                    Tagg = Convert.ToByte(button1.Tag);                  //通过TAG关系来判断开关，备用
+                    Button clickedButton = (Button)sender;
+                    tag = Convert.ToByte(clickedButton.Tag);                  //通过TAG关系来判断开关，备用
                 }
                 catch
                 {
                 }
-                Frm_Main.CurrentTagIndex = Tagg;
+                Frm_Main.CurrentTagIndex = tag;
             }
             if (Frm_Main.CurrentTagIndex < 44)
             {
                 Frm_Main.CurrentDoID = 0;
             }
 
-            if (Frm_Main.CurrentTagIndex == 45) w = 0x8E;                 //参数“范围最小值-最大值”表中与通道数对应的索引
-            else if (Frm_Main.CurrentTagIndex == 46) w = 0x9E;
-            else if (Frm_Main.CurrentTagIndex == 47) w = 0xAE;
-            else if (Frm_Main.CurrentTagIndex == 48) w = 0xBE;
-            else if (Frm_Main.CurrentTagIndex == 49) w = 0xC6;
-            else if (Frm_Main.CurrentTagIndex == 50) w = 0xCE;
-            else w = Convert.ToUInt16(0x60 + Frm_Main.CurrentTagIndex);
+            if (Frm_Main.CurrentTagIndex == 45) registerAddress = 0x8E;                 //参数“范围最小值-最大值”表中与通道数对应的索引
+            else if (Frm_Main.CurrentTagIndex == 46) registerAddress = 0x9E;
+            else if (Frm_Main.CurrentTagIndex == 47) registerAddress = 0xAE;
+            else if (Frm_Main.CurrentTagIndex == 48) registerAddress = 0xBE;
+            else if (Frm_Main.CurrentTagIndex == 49) registerAddress = 0xC6;
+            else if (Frm_Main.CurrentTagIndex == 50) registerAddress = 0xCE;
+            else registerAddress = Convert.ToUInt16(0x60 + Frm_Main.CurrentTagIndex);
             RTU.FunctionCode = 0x03;
-            RTU.StartAddrH = (Byte)(w >> 8);
-            RTU.StartAddrL = (Byte)w;
+            RTU.StartAddrH = (Byte)(registerAddress >> 8);
+            RTU.StartAddrL = (Byte)registerAddress;
             RTU.DataLengH = 0x00;
             RTU.DataLengL = 0x01;
 
@@ -2097,19 +2095,19 @@ namespace OBDARIX
             UInt16 StartAddr;
             Int16 Checknum;             //CRC编码
             int a;                      //组合字节数
-            Button button1;
-            Byte Tagg = 0;
+            Button clickedButton;
+            Byte tag = 0;
             try
             {
                 //如果按钮类型为多种控件，需要强制转换一下
                 //转换为Button类型验证
-                button1 = (Button)sender;
-                Tagg = Convert.ToByte(button1.Tag);                  //通过TAG关系来判断开关，备用
+                clickedButton = (Button)sender;
+                tag = Convert.ToByte(clickedButton.Tag);                  //通过TAG关系来判断开关，备用
             }
             catch
             {
             }
-            Frm_Main.CurrentTagIndex = Tagg;
+            Frm_Main.CurrentTagIndex = tag;
             if (Frm_Main.CurrentTagIndex > 44)
             {
                 Can_sendMessage();
@@ -2183,10 +2181,10 @@ namespace OBDARIX
             Int32 CanRate_U16_Unit;
             if (Frm_Main.System_support_typeback_str == "C")           //增加CAN 速度
             {
-                Byte num = Convert.ToByte(cob_base_rate.SelectedIndex + 1);
-                if (num < 0x10 && num>0)
+                Byte rateNumber = Convert.ToByte(cob_base_rate.SelectedIndex + 1);
+                if (rateNumber < 0x10 && rateNumber>0)
                 {
-                    RTU_NewArray = System.BitConverter.GetBytes((Int16)num);
+                    RTU_NewArray = System.BitConverter.GetBytes((Int16)rateNumber);
                     RTU_New[7 + 2] = 0x00;
                     RTU_New[7 + 3] = RTU_NewArray[0];
                 }
@@ -2210,7 +2208,7 @@ namespace OBDARIX
             RTU_New[7 + ByteNumbers] = RTU_NewArray[1];
             RTU_New[8 + ByteNumbers] = RTU_NewArray[0];
 
-            Byte a = (Byte)(ByteNumbers + 9);                 //合包后数位
+            Byte frameLength = (Byte)(ByteNumbers + 9);                 //合包后数位
 
             if (!Frm_Main.frmMain.SerialPort1.IsOpen)       //判断串口是否已经打开
             {
@@ -2247,13 +2245,13 @@ namespace OBDARIX
             
             
             DGVD.FrameID = RTU_New[0];
-            DGVD.DataLength = a;
+            DGVD.DataLength = frameLength;
             DGVD.Data = string.Empty;
             if (Frm_Main.Language_id == 1)
             {
                 if (DGVD.DataType == "指令帧")
                 {
-                    for (Byte i = 0; i < a; i++)        //ChannelByteLength
+                    for (Byte i = 0; i < frameLength; i++)        //ChannelByteLength
                     {
                         DGVD.Data = DGVD.Data + RTU_New[i].ToString("X").PadLeft(2, '0') + " ";
                     }
@@ -2267,7 +2265,7 @@ namespace OBDARIX
             {
                 if (DGVD.DataType == "Command Frame")
                 {
-                    for (Byte i = 0; i < a; i++)        //ChannelByteLength
+                    for (Byte i = 0; i < frameLength; i++)        //ChannelByteLength
                     {
                         DGVD.Data = DGVD.Data + RTU_New[i].ToString("X").PadLeft(2, '0') + " ";
                     }
