@@ -214,12 +214,12 @@ namespace OBDARIX
             //根据用户的设置值,直接给出系数
             //计算关系式:Y=KX+b
             double TopValue, Hexam, MiddValue, Lexam;
-            float width = 100;
+            float BottomValue = 100;
             
-            // The target line runs from 100 (width) at the low reading up to TopValue (138.5) at
+            // The target line runs from 100 (BottomValue) at the low reading up to TopValue (138.5) at
             // the high reading: MiddValue (38.5) is its span, as h in btn_cal_Click.
             TopValue = 138.5;
-            MiddValue = TopValue - width;
+            MiddValue = TopValue - BottomValue;
 
             for (int i = 0; i < Frm_Main.System_sensor_num; i++)
             {
@@ -237,26 +237,25 @@ namespace OBDARIX
                 if (Lexam < 2000 || Hexam > 32000) return;
                 if (Hexam < 10000 || Lexam > 20000)  return;
 
-                double SunValue = Hexam - Lexam;
+                double DiffValue = Hexam - Lexam;
                 // 填入目标值 
-                TextBox txt_setData1 = (TextBox)pl_SendBatch.Controls["txt_setData" + ((i * 2) + 11).ToString()];
-                TextBox txt_setData2 = (TextBox)pl_SendBatch.Controls["txt_setData" + ((i * 2) + 12).ToString()];
+                TextBox slopeBox = (TextBox)pl_SendBatch.Controls["txt_setData" + ((i * 2) + 11).ToString()];
+                TextBox offsetBox = (TextBox)pl_SendBatch.Controls["txt_setData" + ((i * 2) + 12).ToString()];
 
                 // 再设置相关值
-                if (SunValue > 0)
+                if (DiffValue > 0)
                 {
                     #region 标定方法2
-                    // With low 5000 and high 15000, SunValue is 10000, so K = 38.5 / 10000 =
+                    // With low 5000 and high 15000, DiffValue is 10000, so K = 38.5 / 10000 =
                     // 0.00385 and b = 138.5 - 15000 * 0.00385 = 80.75.
-                    double K=(MiddValue / SunValue); // 斜率
-                    double Aval= K;
+                    double K=(MiddValue / DiffValue); // 斜率
                     double  b = TopValue - Hexam * K;
                     // K is scaled by 1,000,000 and b by 100, and both are truncated toward zero.
                     // In the example these give 3850 and 8075.
-                    int k10000 =(int)( Aval * 1000000);
+                    int k1000000 =(int)( K * 1000000);
                     int b100 = (int)(b * 100);
-                    txt_setData1.Text = k10000.ToString();
-                    txt_setData2.Text = b100.ToString();
+                    slopeBox.Text = k1000000.ToString();
+                    offsetBox.Text = b100.ToString();
                     #endregion
                 }
             }
@@ -286,7 +285,7 @@ namespace OBDARIX
             // above FF throws.
             RTU.SendID = Convert.ToByte(com_modbus_add.Text, 16);
             RTU.StartAddrH = 0;
-            RTU.StartAddrL = Convert.ToByte(0x10);
+            RTU.StartAddrL = 0x10;
             Frm_Main.CurrentDoID = Frm_Main.CurrentTagIndex;
             RTU.FunctionCode = 3;
             RTU.DataLengH = 0;

@@ -36,34 +36,34 @@ namespace OBDARIX
             var dstrx = new byte[42];
             var dLen = (UInt16)0;
             var dstrLen = (byte)0;
-            Button cb;
-            var i = (byte)Frm_Main.CurrentTagIndex;
+            Button clickedButton;
+            var tag = (byte)Frm_Main.CurrentTagIndex;
             try
             {
                 // A sender that is not a Button, such as the send timer, or a Tag that is not a
-                // byte leaves i at the current row, so the timer's setting sequence goes on.
-                cb = ((Button)sender);
-                i = Convert.ToByte(cb.Tag);
+                // byte leaves tag at the current row, so the timer's setting sequence goes on.
+                clickedButton = ((Button)sender);
+                tag = Convert.ToByte(clickedButton.Tag);
             }
             catch
             {
             }
 
-            Frm_Main.CurrentTagIndex = i;
+            Frm_Main.CurrentTagIndex = tag;
             if (Frm_Main.CurrentTagIndex <= 44)
             {
                 // The register address is 96 plus the row index. For example row 5 → 101 = 0x0065,
                 // giving StartAddrH 0x00 and StartAddrL 0x65. BitConverter is little-endian here,
-                // so m1[1] is the high byte.
-                var m11 = Convert.ToUInt16(96+Frm_Main.CurrentTagIndex);
-                var m1 = BitConverter.GetBytes(m11);
+                // so registerBytes[1] is the high byte.
+                var register = Convert.ToUInt16(96+Frm_Main.CurrentTagIndex);
+                var registerBytes = BitConverter.GetBytes(register);
                 // Row 44 reads its box from group_net; all other rows read from pl_SendBatch.
                 if (Frm_Main.CurrentTagIndex == 44)
                 {
                     var cbm = (Button)(group_net.Controls["btn_sysSet" + Frm_Main.CurrentTagIndex.ToString()]);
-                    var txth = (TextBox)(group_net.Controls["txt_setData" + Frm_Main.CurrentTagIndex.ToString()]);
-                    if (IsNumeric(txth.Text))
-                        dLen = Convert.ToUInt16(txth.Text); 
+                    var valueBox = (TextBox)(group_net.Controls["txt_setData" + Frm_Main.CurrentTagIndex.ToString()]);
+                    if (IsNumeric(valueBox.Text))
+                        dLen = Convert.ToUInt16(valueBox.Text); 
                     else
                     {
                         MessageBox.Show("参数必须为数字");
@@ -73,19 +73,18 @@ namespace OBDARIX
                 else
                 {
                     var cbm = (Button)(pl_SendBatch.Controls["btn_sysSet" + Frm_Main.CurrentTagIndex.ToString()]);
-                    var txth = (TextBox)(pl_SendBatch.Controls["txt_setData" + Frm_Main.CurrentTagIndex.ToString()]);
-                    if (IsNumeric(txth.Text))
+                    var valueBox = (TextBox)(pl_SendBatch.Controls["txt_setData" + Frm_Main.CurrentTagIndex.ToString()]);
+                    if (IsNumeric(valueBox.Text))
                     {
                         // Negative text is parsed as Int16 and kept as its two's-complement
                         // register value, for example "-5" → 0xFFFB. Values outside -32768..65535
                         // throw from Convert and are not caught here.
-                        if (Regex.IsMatch(txth.Text, "-"))
+                        if (Regex.IsMatch(valueBox.Text, "-"))
                         {
-                            var m2 = Convert.ToInt16(txth.Text);
-                            dLen = (ushort)m2;
+                            dLen = (ushort)Convert.ToInt16(valueBox.Text);
                         }
                         else
-                            dLen = Convert.ToUInt16(txth.Text);
+                            dLen = Convert.ToUInt16(valueBox.Text);
                     }
                     else
                     {
@@ -100,8 +99,8 @@ namespace OBDARIX
                 // that is not hex throws.
                 RTU.SendID = Convert.ToByte(com_modbus_add.Text, 16);
                 RTU.FunctionCode = 0x06;
-                RTU.StartAddrH = m1[1];
-                RTU.StartAddrL = m1[0];
+                RTU.StartAddrH = registerBytes[1];
+                RTU.StartAddrL = registerBytes[0];
                 // In a 0x06 frame the DataLeng fields carry the register value, high byte first.
                 sendCommand = BitConverter.GetBytes(dLen);
                 RTU.DataLengH = sendCommand[1];
@@ -112,19 +111,18 @@ namespace OBDARIX
             else //连续发送，采用16功能码
             {
                 var dataLength = 32;
-                var dataLength2 = 0; //写指令状态
-                var dataLength3 = 0; //判断输入的参数长度
+                var maxBytes = 0; //判断输入的参数长度
                 var cbm = (Button)(group_net.Controls["btn_sysSet" + Frm_Main.CurrentTagIndex.ToString()]);
-                var txth = (TextBox)(group_net.Controls["txt_setData" + Frm_Main.CurrentTagIndex.ToString()]);
+                var valueBox = (TextBox)(group_net.Controls["txt_setData" + Frm_Main.CurrentTagIndex.ToString()]);
                 // ASCII encoding turns each character outside 0–127 into '?', so the byte count
                 // equals the character count.
-                var datastr = System.Text.Encoding.ASCII.GetBytes(txth.Text);
+                var textBytes = System.Text.Encoding.ASCII.GetBytes(valueBox.Text);
                 var j = 0;
-                dataLength = datastr.Length;
+                dataLength = textBytes.Length;
                 if (Frm_Main.CurrentTagIndex == 44)
                 {
                     dLen = 140; //MQTT Info存放首地址
-                    dataLength3 = 2;
+                    maxBytes = 2;
                 }
 
                 // Register address and byte cap per network row: 45 → 142, 46 → 158, 47 → 174 and
@@ -133,50 +131,49 @@ namespace OBDARIX
                 if (Frm_Main.CurrentTagIndex == 45)
                 {
                     dLen = 142; //MQTT Info存放首地址
-                    dataLength3 = 32;
+                    maxBytes = 32;
                 }
                 else if (Frm_Main.CurrentTagIndex == 46)
                 {
                     dLen = 158; //MQTT Info存放首地址
-                    dataLength3 = 32;
+                    maxBytes = 32;
                 }
                 else if (Frm_Main.CurrentTagIndex == 47)
                 {
                     dLen = 174; //MQTT Info存放首地址
-                    dataLength3 = 32;
+                    maxBytes = 32;
                 }
                 else if (Frm_Main.CurrentTagIndex == 48)
                 {
                     dLen = 190; //MQTT Info存放首地址
-                    dataLength3 = 32;
+                    maxBytes = 32;
                 }
                 else if (Frm_Main.CurrentTagIndex == 49)
                 {
                     dLen = 206; //MQTT Info存放首地址
-                    dataLength3 = 16;
+                    maxBytes = 16;
                 }
                 else if (Frm_Main.CurrentTagIndex == 50)
                 {
                     dLen = 214; //MQTT Info存放首地址
-                    dataLength3 = 16;
+                    maxBytes = 16;
                 }
                 else
                 {
                     dLen = Convert.ToUInt16(96 + Frm_Main.CurrentTagIndex);
-                    dataLength3 = 2;
+                    maxBytes = 2;
                 }
                 // Text longer than the row's cap is cut to the cap. The cap must stay at 32 or
                 // less, because padded data plus 9 header and CRC bytes has to fit the 42-byte
                 // dstr, and 32 + 9 = 41.
-                if (dataLength > dataLength3)
-                    dataLength = dataLength3;
-                dataLength2 = dataLength%2;
-                if (dataLength2 == 0)
+                if (dataLength > maxBytes)
+                    dataLength = maxBytes;
+                if (dataLength%2 == 0)
                 {
                     dstr[5] = Convert.ToByte(dataLength / 2); //字节数/2
                     for (var i1 = 0; i1 < dataLength; i1++, j++)
                     {
-                        dstrx[i1] = datastr[i1];  
+                        dstrx[i1] = textBytes[i1];  
                     }
                 }
                 else
@@ -185,7 +182,7 @@ namespace OBDARIX
                     // example "abc" becomes 61 62 63 00: 2 registers, byte count 4.
                     for (var i1 = 0; i1 < dataLength; i1++, j++)
                     {
-                        dstrx[i1] = datastr[i1];
+                        dstrx[i1] = textBytes[i1];
                     }
                     dataLength++;
                 }
@@ -220,19 +217,18 @@ namespace OBDARIX
                     dstr[2] = sendCommand[1];
                     dstr[3] = sendCommand[0];
                     dstr[4] = 0;
-                    var dataLength1 = dataLength;
-                    for (var i1 = 0; i1 < dataLength1; i1++, j++)
+                    for (var i1 = 0; i1 < dataLength; i1++, j++)
                     {
-                        dstr[7 + i1] = Convert.ToByte(dstrx[i1]);
+                        dstr[7 + i1] = dstrx[i1];
                     }
                     // The CRC covers the 7 header bytes plus the data. It is appended in the same
                     // byte order ShowComannd uses for read frames.
                     sendCommand = Frm_Main.GetModbusCrc16(dstr, 7+ dataLength);
-                    dstr[7 + dataLength] = Convert.ToByte(sendCommand[1]);
-                    dstr[8 + dataLength] = Convert.ToByte(sendCommand[0]);
+                    dstr[7 + dataLength] = sendCommand[1];
+                    dstr[8 + dataLength] = sendCommand[0];
                     dstrLen = Convert.ToByte(9 + dataLength);
-                    var flag = Frm_Main.frmMain.SerialPort1.IsOpen;
-                    if (!flag)
+                    var portOpen = Frm_Main.frmMain.SerialPort1.IsOpen;
+                    if (!portOpen)
                     {
 
                     }
@@ -243,7 +239,7 @@ namespace OBDARIX
 
                     // A closed port stops the cyclic send timer and reports the error, but the
                     // frame is still logged below.
-                    if (false == flag)
+                    if (false == portOpen)
                     {
                         if (Frm_Main.Language_id == 1)
                         {
@@ -426,7 +422,7 @@ namespace OBDARIX
                         Frm_Main.System_sensor_baudrate = 1;
                     if (Frm_Main.System_sensor_baudrate > Frm_Main.RS485_baudrate.Length)
                         Frm_Main.System_sensor_baudrate = 3;
-                    var m1 = 0;
+                    var perRow = 0;
                     var n = Frm_Main.ProductLib_module_midavel.Length;
                     // Sorts the shared array in place, so every later reader sees it in ascending
                     // order.
@@ -465,39 +461,39 @@ namespace OBDARIX
                         if (panel_show.Height > 200) panel_show.Height = 200;
                         View_w = panel_show.Width / Frm_Main.System_sensor_num;
                         View_h = panel_show.Height;
-                        m1 = Frm_Main.System_sensor_num;
+                        perRow = Frm_Main.System_sensor_num;
                     }
                     else if ((Frm_Main.System_sensor_num >= 7) && (Frm_Main.System_sensor_num < 11))
                     {
                         // For 7–10 sensors: 5 per row and 1 + n/5 rows, for example 8 → 2 rows and
                         // 10 → 3 rows.
-                        m1 = 5;
+                        perRow = 5;
                         if (panel_show.Height > 360) panel_show.Height = 360;
-                        View_w = panel_show.Width / m1;
-                        View_h = panel_show.Height / (1 + Frm_Main.System_sensor_num / m1);
+                        View_w = panel_show.Width / perRow;
+                        View_h = panel_show.Height / (1 + Frm_Main.System_sensor_num / perRow);
                     }
                     else if ((Frm_Main.System_sensor_num >= 11) && (Frm_Main.System_sensor_num < 19))
                     {
                         // 11–16 sensors use 4 per row and 17–18 use 6, with the panel held between
                         // 530 and 550 px.
                         if (Frm_Main.System_sensor_num < 17)
-                            m1 = 4;
+                            perRow = 4;
                         else
-                            m1 = 6;
+                            perRow = 6;
                         if (panel_show.Height < 530) panel_show.Height = 530;
                         if (panel_show.Height > 550) panel_show.Height = 550;
-                        View_w = panel_show.Width / m1;
-                        View_h = panel_show.Height / (1 + Frm_Main.System_sensor_num / m1);
+                        View_w = panel_show.Width / perRow;
+                        View_h = panel_show.Height / (1 + Frm_Main.System_sensor_num / perRow);
                     }
                     else
                     {
                         // For 19 or more: 5 per row for exactly 20, otherwise 7.
                         if (Frm_Main.System_sensor_num == 20)
-                            m1 = 5;
+                            perRow = 5;
                         else
-                            m1 = 7;
-                        View_w = panel_show.Width / m1;
-                        View_h = panel_show.Height / (1 + Frm_Main.System_sensor_num / m1) - 5;
+                            perRow = 7;
+                        View_w = panel_show.Width / perRow;
+                        View_h = panel_show.Height / (1 + Frm_Main.System_sensor_num / perRow) - 5;
                     }
                     // Cell height ends at 117 both when below 117 and when above 200.
                     if (View_h < 117) View_h = 117;
@@ -507,8 +503,8 @@ namespace OBDARIX
                     var strShowOneSensorInfo = Frm_Main.System_show_info_str.Split(',');
                     if (strShowOneSensorInfo.Length/4 < Frm_Main.System_sensor_num)
                         Frm_Main.System_sensor_num = strShowOneSensorInfo.Length/4;
-                    var Systhisource = int.Parse(ma); //系统数量
-                    Frm_Main.System_sensor_num = Math.Min(Systhisource, Frm_Main.System_sensor_num);
+                    var configuredSensorNum = int.Parse(ma); //系统数量
+                    Frm_Main.System_sensor_num = Math.Min(configuredSensorNum, Frm_Main.System_sensor_num);
                     for (var i = 0; i < Frm_Main.SupportSensors; i++)
                     {
                         var ucShowTitle = (Label)(panel_show.Controls["lblShowTitle" + (i + 1).ToString()]);
@@ -516,10 +512,10 @@ namespace OBDARIX
                         var ucShowUnit = (Label)(panel_show.Controls["lblShowUnit" + (i + 1).ToString()]);
                         if (i < Frm_Main.System_sensor_num)
                         {
-                            // Row-major placement: row i / m1, column i % m1. For example m1 = 5
+                            // Row-major placement: row i / perRow, column i % perRow. For example perRow = 5
                             // and i = 7 → row 1, column 2.
-                            var j = i / m1;
-                            var k = i % m1;
+                            var j = i / perRow;
+                            var k = i % perRow;
                             ucShowTitle.Width = View_w - 5;
                             ucShowTitle.Top = j * View_h + 5;
                             ucShowTitle.Left = k * View_w + 10;
@@ -547,9 +543,9 @@ namespace OBDARIX
                             // Each sensor takes four comma-separated fields: two joined with "#"
                             // for the title, one for GetDataRate and GetDataType, then the unit.
                             ucShowTitle.Text = strShowSensorInfo[i*4] + "#" + strShowSensorInfo[i*4 + 1];
-                            var Shows = strShowSensorInfo[i*4 + 2];
-                            Frm_Main.DataX[i] = Frm_Main.GetDataRate(Shows);
-                            Frm_Main.DataTypeX[i] = Frm_Main.GetDataType(Shows);
+                            var scaleField = strShowSensorInfo[i*4 + 2];
+                            Frm_Main.DataX[i] = Frm_Main.GetDataRate(scaleField);
+                            Frm_Main.DataTypeX[i] = Frm_Main.GetDataType(scaleField);
                             ucShowUnit.Text = strShowSensorInfo[i*4 + 3];
                         }
                         else
@@ -607,27 +603,27 @@ namespace OBDARIX
                     {
                         var label = (Label)(pl_SendBatch.Controls["lllab" + (i + 1).ToString()]);
                         var txt = (TextBox)(pl_SendBatch.Controls["txt_setData" + (i + 1).ToString()]);
-                        var sets = (Button)(pl_SendBatch.Controls["btn_Send" + (i + 1).ToString()]);
-                        var setss = (Button)(pl_SendBatch.Controls["btn_sysSet" + (i + 1).ToString()]);
+                        var readButton = (Button)(pl_SendBatch.Controls["btn_Send" + (i + 1).ToString()]);
+                        var writeButton = (Button)(pl_SendBatch.Controls["btn_sysSet" + (i + 1).ToString()]);
                         if (i < Frm_Main.System_set_num)
                         { //如果设定数大于配置文件设定数则按配置
-                            string ma = strShowSetInfo[i * 3] + "#" + strShowSetInfo[i * 3 + 1];
-                            int mq = ma.Length;
+                            string caption = strShowSetInfo[i * 3] + "#" + strShowSetInfo[i * 3 + 1];
+                            int mq = caption.Length;
                             label.Text = refTitle[i];
-                            label.Text = ma;
+                            label.Text = caption;
                             // A row without its value field ends the whole loop, and later rows
                             // keep their earlier state.
                             if (i*3 + 2 > (strShowSetInfo.Length - 1))
                                 return;
                             txt.Text = strShowSetInfo[i * 3 + 2];
                             label.Visible = true;
-                            sets.Visible = true;
+                            readButton.Visible = true;
                             txt.Visible = true;
                             // The first five rows get no btn_sysSet write button.
                             if (i < 5)
-                                setss.Visible = false;
+                                writeButton.Visible = false;
                             else
-                                setss.Visible = true;
+                                writeButton.Visible = true;
                         }
                         else
                         {
@@ -635,8 +631,8 @@ namespace OBDARIX
                             txt.Text = "";
                             label.Visible = false;
                             txt.Visible = false;
-                            sets.Visible = false;
-                            setss.Visible = false;
+                            readButton.Visible = false;
+                            writeButton.Visible = false;
                         }
                     }
                 }));
@@ -786,12 +782,11 @@ namespace OBDARIX
                 // Equal or reversed references leave both boxes unchanged. Unparsable text throws
                 // from double.Parse.
                 var scale = h / realref;
-                var reals = scale;
                 var realoff = tarValue - ref2 * scale;
-                var s1 = (int)(reals * 1000000);
-                var s2 = (int)(realoff * 100);
-                txt1.Text = s1.ToString();
-                txt2.Text = s2.ToString();
+                var scale1000000 = (int)(scale * 1000000);
+                var realoff100 = (int)(realoff * 100);
+                txt1.Text = scale1000000.ToString();
+                txt2.Text = realoff100.ToString();
             }
         }
 

@@ -137,7 +137,7 @@ namespace OBDARIX
         {
             tmr_MainSend.Enabled = false;
         }
-        public void Circle_Run(int s)
+        public void Circle_Run(int intervalMs)
         {
             txtSetShowCommand.Text = Frm_Main.DGVD.Data;//显示发送的命令
             // The combo text is parsed as hex. Non-hex text or a value above 0xFF throws.
@@ -161,7 +161,7 @@ namespace OBDARIX
                 RTU.DataLengH = 0;
 
                 // A sensor count above 35 is forced to 1.
-                if (Frm_Main.System_sensor_num > 35) Frm_Main.System_sensor_num = 1;
+                if (Frm_Main.System_sensor_num > Frm_Main.SupportSensors) Frm_Main.System_sensor_num = 1;
                 // Types 3, 4 and 5 take two registers per sensor, so 10 sensors read 20 registers.
                 if (Frm_Main.SensorTypes == 3 || Frm_Main.SensorTypes == 4 || Frm_Main.SensorTypes == 5)
                 {
@@ -177,8 +177,8 @@ namespace OBDARIX
             FreshDebug();
             drawcute();
 
-            // s is in milliseconds and must be at least 1, or the Timer rejects it.
-            tmr_MainSend.Interval = s;
+            // intervalMs must be at least 1, or the Timer rejects it.
+            tmr_MainSend.Interval = intervalMs;
             // The timer runs only while this form is enabled.
             tmr_MainSend.Enabled = Enabled;
 
@@ -267,12 +267,12 @@ namespace OBDARIX
 
         public void Once_Run()
         {
-            byte[] cr = new byte[2];
+            byte[] crc = new byte[2];
             // Every send adds one. Counts 1..3 show yellow, and 4 or more show red.
             Frm_Main.ErrorCounter++;
             if (Frm_Main.ErrorCounter > 3) Frm_Main.frmMain.OvalShape1.BackColor = Color.Red;
             else Frm_Main.frmMain.OvalShape1.BackColor = Color.Yellow;
-            UInt32 w;
+            UInt32 lrc;
             if (Chk_ifAscii.Checked)
             {
                 ASC_FunctionRead_Array[0] = ASC.StartStr;
@@ -290,9 +290,9 @@ namespace OBDARIX
                 ASC_FunctionRead_Array[12] = ASC.DataLeng2L;
                 // LRC covers the six encoded bytes at indices 1..12: address, function, start
                 // address and length.
-                w = Asc_LRC(ASC_FunctionRead_Array, 6);
-                ASC.LrcH = HighByte_To_ASC(w);
-                ASC.LrcL = LowByte_To_ASC(w);
+                lrc = Asc_LRC(ASC_FunctionRead_Array, 6);
+                ASC.LrcH = HighByte_To_ASC(lrc);
+                ASC.LrcL = LowByte_To_ASC(lrc);
                 ASC_FunctionRead_Array[13] = ASC.LrcH;
                 ASC_FunctionRead_Array[14] = ASC.LrcL;
                 ASC_FunctionRead_Array[15] = ASC.CR;
@@ -306,19 +306,16 @@ namespace OBDARIX
                 RTU_FunctionRead_Array[3] = RTU.StartAddrL;
                 RTU_FunctionRead_Array[4] = RTU.DataLengH;
                 RTU_FunctionRead_Array[5] = RTU.DataLengL;
-                cr = Frm_Main.GetModbusCrc16(RTU_FunctionRead_Array, 6);
-                // cr[1] goes to index 6 and cr[0] to index 7. Swapping them changes the byte order
+                crc = Frm_Main.GetModbusCrc16(RTU_FunctionRead_Array, 6);
+                // crc[1] goes to index 6 and crc[0] to index 7. Swapping them changes the byte order
                 // on the wire.
-                RTU.CrcH = cr[1];
-                RTU.CrcL = cr[0];
+                RTU.CrcH = crc[1];
+                RTU.CrcL = crc[0];
                 RTU_FunctionRead_Array[6] = RTU.CrcH;
                 RTU_FunctionRead_Array[7] = RTU.CrcL;
             }
 
-            bool s;
-            s = Frm_Main.frmMain.SerialPort1.IsOpen;
-
-            if (!s)
+            if (!Frm_Main.frmMain.SerialPort1.IsOpen)
             {
                 tmr_MainSend.Enabled = false;
                 MessageBox.Show("错误001：串口没有打开，请检查", "提示");
@@ -399,18 +396,18 @@ namespace OBDARIX
             com_modbus_add.Text = RTU.SendID.ToString("X").PadLeft(2, '0');
             com_modbus_funcode.Text = RTU.FunctionCode.ToString("X").PadLeft(2, '0');
             // Start address is shown as four hex digits, high byte first: 0x00, 0x61 gives "0061".
-            // The handler at 438 reads it back the same way and needs at least four characters.
+            // com_modbus_startadd_SelectedIndexChanged reads it back the same way and needs at least four characters.
             com_modbus_startadd.Text = RTU.StartAddrH.ToString("X").PadLeft(2, '0') + RTU.StartAddrL.ToString("X").PadLeft(2, '0');
             com_modbus_dleng.Text = RTU.DataLengH.ToString("X").PadLeft(2, '0') + RTU.DataLengL.ToString("X").PadLeft(2, '0');
         }
-        public void ResizeDO(int stateid, int screenW, int creenH)
+        public void ResizeDO(int stateid, int screenW, int screenH)
         {
             // State 1 fits the form to the given screen size less margins, and state 0 restores
             // the fixed size. Any other value keeps the size, but the refresh still runs.
             if (stateid == 1)
             {
                 Width = screenW - 10;
-                Height = creenH - 200;
+                Height = screenH - 200;
             }
             else if (stateid == 0)
             {
@@ -564,7 +561,7 @@ namespace OBDARIX
         private void btn_Send1_Click(object sender, EventArgs e)
         {
             Frm_Main.ActionID = 0;
-            ushort num;
+            ushort startRegister;
             Button tbn;
             // ActionID was set to 0 just above, so the else branch always runs.
             if (Frm_Main.ActionID == 1)
@@ -586,24 +583,24 @@ namespace OBDARIX
             }
             if (Frm_Main.CurrentTagIndex < 44)
             {
-                Label labb2 = this.pl_SendBatch.Controls["lllab" + Frm_Main.CurrentTagIndex] as Label;
-                TextBox txb2 = this.pl_SendBatch.Controls["txt_setData" + Frm_Main.CurrentTagIndex] as TextBox;
-                // txb3 is the box of the following tag, which holds the second word of this
+                Label rowLabel = this.pl_SendBatch.Controls["lllab" + Frm_Main.CurrentTagIndex] as Label;
+                TextBox rowBox = this.pl_SendBatch.Controls["txt_setData" + Frm_Main.CurrentTagIndex] as TextBox;
+                // nextRowBox is the box of the following tag, which holds the second word of this
                 // parameter.
-                TextBox txb3 = this.pl_SendBatch.Controls["txt_setData" + (Frm_Main.CurrentTagIndex + 1)] as TextBox;
+                TextBox nextRowBox = this.pl_SendBatch.Controls["txt_setData" + (Frm_Main.CurrentTagIndex + 1)] as TextBox;
                 // Panels are chosen by matching Chinese label text.
-                if (labb2.Text.Contains("斜率") || labb2.Text.Contains("偏移量"))
+                if (rowLabel.Text.Contains("斜率") || rowLabel.Text.Contains("偏移量"))
                 {
                     groupBox_Adj.Visible = true;
                     groupBox_Adj.BringToFront();
-                    if (labb2.Text.Contains("斜率"))
+                    if (rowLabel.Text.Contains("斜率"))
                     {
                         Frm_Main.button_id = Frm_Main.CurrentTagIndex;
                         // Two tags per channel from tag 9 on: tags 11 and 12 both give 1, and tag
                         // 21 gives 6.
                         Frm_Main.Channel_button_id = (Frm_Main.CurrentTagIndex - 9) / 2;
 
-                        if (labb2.Left < 100)
+                        if (rowLabel.Left < 100)
                         {
                             // Left-column rows begin at tag 11 and right-column rows at tag 21, 25
                             // px apart.
@@ -617,14 +614,14 @@ namespace OBDARIX
                         }
                     }
                 }
-                else if (labb2.Text.Contains("类型编号"))
+                else if (rowLabel.Text.Contains("类型编号"))
                 {
                     groupBox_typeID.Visible = true;
                     groupBox_typeID.BringToFront();
                     Frm_Main.button_id = Frm_Main.CurrentTagIndex;
                     Frm_Main.Channel_button_id = (Frm_Main.CurrentTagIndex - 9) / 2;
 
-                    if (labb2.Left < 100)
+                    if (rowLabel.Left < 100)
                     {
                         groupBox_typeID.Left = (AdjView_x - 20);
                         groupBox_typeID.Top = (AdjView_y + (Frm_Main.CurrentTagIndex - 11) * 25);
@@ -641,16 +638,16 @@ namespace OBDARIX
                     groupBox_Adj.Visible = false;
                     groupBox_typeID.Visible = false;
                 }
-                if (labb2.Text.Contains("显示参数") || labb2.Text.Contains("采集参数"))
+                if (rowLabel.Text.Contains("显示参数") || rowLabel.Text.Contains("采集参数"))
                 {
                     groupBox_DotLED.Visible = true;
                     groupBox_DotLED.BringToFront();
-                    if (labb2.Text.Contains("采集参数"))
+                    if (rowLabel.Text.Contains("采集参数"))
                     {
                         Frm_Main.button_id = Frm_Main.CurrentTagIndex;
                         Frm_Main.Channel_button_id = (Frm_Main.CurrentTagIndex - 9) / 2;
 
-                        if (labb2.Left < 100)
+                        if (rowLabel.Left < 100)
                         {
                             groupBox_DotLED.Left = (AdjView_x - 10);
                             groupBox_DotLED.Top = (AdjView_y - 10 + (Frm_Main.CurrentTagIndex - 11) * 25);
@@ -660,24 +657,24 @@ namespace OBDARIX
                             groupBox_DotLED.Left = (AdjView_x + 229);
                             groupBox_DotLED.Top = (Frm_Main.CurrentTagIndex - 21) * 25;
                         }
-                        // The first box is split into fields. Example: 0x1234 (4660) gives temp1 =
-                        // 1, temp3 = 2 and temp31 = 3. int.Parse throws if either box is not an
+                        // The first box is split into fields. Example: 0x1234 (4660) gives idIndex =
+                        // 1, addressIndex = 2 and startIdIndex = 3. int.Parse throws if either box is not an
                         // integer.
-                        int temp1, temp3;
-                        int temp2 = int.Parse(txb2.Text);
-                        int temp4 = int.Parse(txb3.Text);
-                        temp1 = temp2 / 4096;
-                        temp3 = temp2 / 256 % 16;
-                        int temp31 = temp2 / 16 % 16;
-                        comb_ID.SelectedIndex = temp1;
-                        if (temp3 < 16) comb_Address.SelectedIndex = temp3;
-                        comb_StartID.SelectedIndex = temp31;
+                        int idIndex, addressIndex;
+                        int firstWord = int.Parse(rowBox.Text);
+                        int secondWord = int.Parse(nextRowBox.Text);
+                        idIndex = firstWord / 4096;
+                        addressIndex = firstWord / 256 % 16;
+                        int startIdIndex = firstWord / 16 % 16;
+                        comb_ID.SelectedIndex = idIndex;
+                        if (addressIndex < 16) comb_Address.SelectedIndex = addressIndex;
+                        comb_StartID.SelectedIndex = startIdIndex;
                         // In the next tag's box, the high byte picks the type (only if below 16)
                         // and the low nibble picks the rate (only if below 5).
-                        int temp41 = temp4 / 256;
-                        int temp5 = temp4 & 0x0f;
-                        if (temp41 < 16) comb_type.SelectedIndex = temp41;//comb_type
-                        if (temp5 < 5) comb_RateID.SelectedIndex = temp5;//comb_RateID
+                        int typeIndex = secondWord / 256;
+                        int rateIndex = secondWord & 0x0f;
+                        if (typeIndex < 16) comb_type.SelectedIndex = typeIndex;//comb_type
+                        if (rateIndex < 5) comb_RateID.SelectedIndex = rateIndex;//comb_RateID
                     }
 
                 }
@@ -690,14 +687,14 @@ namespace OBDARIX
             // Tags 1 to 44 map to register 96 + tag, so tag 1 reads 97 (0x61), the same start used
             // for "read all". Tags 45 to 48 start 16 registers apart (142, 158, 174, 190) and 49,
             // 50 start 8 apart (206, 214), matching the lengths set below.
-            if (Frm_Main.CurrentTagIndex == 45) num = 142;
-            else if (Frm_Main.CurrentTagIndex == 46) num = 158;
-            else if (Frm_Main.CurrentTagIndex == 47) num = 174;
-            else if (Frm_Main.CurrentTagIndex == 48) num = 190;
-            else if (Frm_Main.CurrentTagIndex == 49) num = 206;
-            else if (Frm_Main.CurrentTagIndex == 50) num = 214;
-            else num = System.Convert.ToUInt16(96 + Frm_Main.CurrentTagIndex);
-            byte[] StartB = System.BitConverter.GetBytes(num);
+            if (Frm_Main.CurrentTagIndex == 45) startRegister = 142;
+            else if (Frm_Main.CurrentTagIndex == 46) startRegister = 158;
+            else if (Frm_Main.CurrentTagIndex == 47) startRegister = 174;
+            else if (Frm_Main.CurrentTagIndex == 48) startRegister = 190;
+            else if (Frm_Main.CurrentTagIndex == 49) startRegister = 206;
+            else if (Frm_Main.CurrentTagIndex == 50) startRegister = 214;
+            else startRegister = System.Convert.ToUInt16(96 + Frm_Main.CurrentTagIndex);
+            byte[] StartB = System.BitConverter.GetBytes(startRegister);
             RTU.SendID = System.Convert.ToByte(com_modbus_add.Text, 16);
             RTU.FunctionCode = 0x03;
             RTU.StartAddrH = StartB[1];
