@@ -15,7 +15,7 @@ namespace OBDARIX.Tests
     /// <summary>
     /// Runs the program as its start does here: config.ini beside OBDARIX.exe (the test folder),
     /// a device stand-in from stubs/ on a socat pty linked as COM3 in the working directory,
-    /// Frm_Main on its own UI thread, and the receive-event stand-in raising DataReceived.
+    /// Frm_Main on the UI thread, and the receive-event stand-in raising DataReceived.
     /// </summary>
     public sealed class ProgramHarness : IDisposable
     {
@@ -25,10 +25,16 @@ namespace OBDARIX.Tests
         public static readonly string ConfigPath = AppDomain.CurrentDomain.BaseDirectory + "config.ini";
         public static string ShippedConfig => File.ReadAllText(Path.Combine(Root, "src", "config.ini"));
         static bool watching;
+        /// <summary>
+        /// One UI thread serves every start: Mono's X11 driver serves several badly (the quit message
+        /// of a loop is posted to the closing main form's window and dropped once that window is gone,
+        /// and a later thread's windows then share the display with a loop that never ends).
+        /// </summary>
+        static readonly Control UiHost = StartUiThread();
+        static ProgramHarness current;
 
         public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "obdarix-" + Guid.NewGuid().ToString("N"));
         public Frm_Main Main;
-        readonly Thread ui;
         readonly Process[] devices = new Process[2];
         /// <summary>The first exception the program let through to the UI thread.</summary>
         Exception failed;
@@ -57,10 +63,10 @@ namespace OBDARIX.Tests
                     watching = true;
                     RaiseDataReceived.Program.StartWatcher(typeof(Frm_Main));
                 }
+                current = this;
                 ManualResetEvent shown = new ManualResetEvent(false);
-                ui = new Thread(() =>
+                UiHost.BeginInvoke((MethodInvoker)(() =>
                 {
-                    Application.ThreadException += (s, e) => failed = failed ?? e.Exception;
                     try
                     {
                         // Statics as a new process starts with them; earlier runs in this test process change them.
@@ -71,16 +77,14 @@ namespace OBDARIX.Tests
                         ASC.FunCodeL = 0x33;
                         Main = new Frm_Main();
                         Main.Shown += (s, e) => shown.Set();
-                        Application.Run(Main);
+                        Main.Show();
                     }
                     catch (Exception e)
                     {
                         failed = e;
                         shown.Set();
                     }
-                });
-                ui.SetApartmentState(ApartmentState.STA);
-                ui.Start();
+                }));
                 Assert.True(shown.WaitOne(20000), "the main window did not show");
                 Assert.Null(failed);
             }
@@ -89,6 +93,24 @@ namespace OBDARIX.Tests
                 Dispose();
                 throw;
             }
+        }
+
+        static Control StartUiThread()
+        {
+            Control host = new Control();
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread ui = new Thread(() =>
+            {
+                Application.ThreadException += (s, e) => current.failed = current.failed ?? e.Exception;
+                host.CreateControl();
+                ready.Set();
+                Application.Run();
+            });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            ready.WaitOne();
+            return host;
         }
 
         static string Quote(string s) => "\"" + s + "\"";
@@ -156,10 +178,9 @@ namespace OBDARIX.Tests
 
         public void Dispose()
         {
-            if (Main != null && ui != null && Main.IsHandleCreated && ui.IsAlive)
+            if (Main != null && Main.IsHandleCreated)
             {
-                Main.BeginInvoke((MethodInvoker)Main.Close);
-                ui.Join(20000);
+                Main.BeginInvoke((MethodInvoker)Main.Close).AsyncWaitHandle.WaitOne(20000);
             }
             // The device stand-in first: once socat is gone it ends by itself, and Kill would throw.
             foreach (Process p in devices.Reverse())
